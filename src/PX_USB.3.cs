@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using UsbLibrary;
 using System.IO;
 using System.Diagnostics;
+using System.Threading;
 
 namespace USB_DEMO
 {
@@ -42,6 +43,93 @@ namespace USB_DEMO
             // shows for one timer interval.
             Timer_ClearMsg.Enabled = true;
             lb_message.Text = msg;
+        }
+
+        private void BN_Connect_Click(object sender, EventArgs e)
+        {
+            if (IsBusy) return;
+            usb.CheckDevicePresent();
+            Link_Check();
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// Reads the board's status. Byte 0 is the board type: the switcher, matrix and audio
+        /// extractor get their own windows while this one is hidden; for the tester (0) the
+        /// status fills Sink and the HDCP counters, and the main page comes alive.
+        /// </summary>
+        private void Link_Check()
+        {
+            byte[] status = { 0x4B, 0x4C };
+            byte[] version = { 0x4D, 0x4E, 0x07 };
+
+            // With no device, SendData has already told the user.
+            if (!SendData(status)) return;
+            if (!WaitForData(ref RecieveBuf, 200))
+            {
+                showMessageAndCelar("No Ack");
+                return;
+            }
+            switch (RecieveBuf[0])
+            {
+                case 1:
+                    Hide();
+                    new Switcher(this).Show();
+                    return;
+                case 2:
+                    Hide();
+                    new Matrix(this).Show();
+                    return;
+                case 3:
+                    Hide();
+                    Thread th = new Thread(MainControlThread);
+                    th.SetApartmentState(ApartmentState.STA);
+                    th.Start();
+                    return;
+            }
+            // ActiveH and ActiveV come high byte first.
+            Sink.ActiveH = (RecieveBuf[1] << 8) | RecieveBuf[2];
+            Sink.ActiveV = (RecieveBuf[3] << 8) | RecieveBuf[4];
+            Sink.frequency = RecieveBuf[5];
+            Sink.scanMode = RecieveBuf[6];
+            Sink.format = RecieveBuf[7];
+            Sink.colorSpace = RecieveBuf[8];
+            Sink.colorDepth = RecieveBuf[9];
+            Sink.HDCP = RecieveBuf[10];
+            Sink.Others = RecieveBuf[11];
+            Sink.DolbyVision = RecieveBuf[12];
+            Sink.HDR = RecieveBuf[13];
+            Sink.VRR = RecieveBuf[14];
+            Sink.DSC = RecieveBuf[15];
+            Sink.battery = RecieveBuf[16];
+            Sink.charge = RecieveBuf[17];
+            MS5005BQ.hdcp_OK_14 = RecieveBuf[18];
+            MS5005BQ.hdcp_Fail_14 = RecieveBuf[19];
+            MS5005BQ.hdcp_OK_23 = RecieveBuf[20];
+            MS5005BQ.hdcp_Fail_23 = RecieveBuf[21];
+
+            SendData(version);
+            if (WaitForData(ref RecieveBuf, 200))
+            {
+                MS5005BQ.version = string.Format("{0:0}", RecieveBuf[0]) + "." + string.Format("{0:00}", RecieveBuf[1]);
+                versionNAToolStripMenuItem.Text = "Version:" + MS5005BQ.version;
+            }
+            BN_Connect.Text = "refresh";
+            BN_Back.Enabled = true;
+            BN_OK.Enabled = true;
+            BN_Next.Enabled = true;
+            updateMainPage();
+        }
+
+        /// <summary>
+        /// Sends a key of the tester's menu (1 Back, 2 Select, 3 Enter); true when the tester acks.
+        /// SendData sets IsBusy, and the callers clear it.
+        /// </summary>
+        private bool OSD_Command(byte key)
+        {
+            byte[] cmd = { 0x4D, 0x4E, 0x01, key };
+            if (!SendData(cmd)) return false;
+            return WaitForData(ref RecieveBuf, 200) && RecieveBuf[0] == 0xAA;
         }
 
         private void BN_OK_Click(object sender, EventArgs e)

@@ -1970,5 +1970,7 @@ namespace USB_DEMO
         /// Ticks every 2000 ms once enabled.
         /// </summary>
         private System.Windows.Forms.Timer RefreshTimer;
+        private UsbLibrary.UsbHidPort usb;
+        private System.ComponentModel.IContainer components;
     }
 }

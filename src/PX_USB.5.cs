@@ -242,5 +242,39 @@ namespace USB_DEMO
         /// A method with no parameters and no return value matches this delegate.
         /// </summary>
         public delegate void ShowMainPage();
+
+        // The program's mirror of the tester's menu, and what the tester reported of its sink.
+        private MS5005BQ_Info MS5005BQ;
+        private MS5005BQ_Sink Sink;
+
+        // The link to the board: SendData sets IsBusy and the button handlers clear it. A frame
+        // goes out with the sequence number RecieveNum, and the reply with the same number lands
+        // in RecieveData; timerRead counts TimeoutCnt up to timeOutMax while it waits.
+        private bool IsBusy;
+        private bool DeviceFound;
+        private int USB_VID;
+        private int USB_PID;
+        private byte RecieveNum;
+        private byte[] RecieveData = new byte[65];
+        private byte[] RecieveBuf = new byte[128];
+        private int timeOutMax;
+        private int TimeoutCnt;
+        private int RecieceDone;
+        private bool RecieceCorrectData;
+        private bool showAckData;
+        private int DataLength;
+
+        public PX_USB()
+        {
+            InitializeComponent();
+            // 200 ticks of the 5 ms read timer.
+            timeOutMax = 200;
+            MS5005BQ.outputGL_enable = new bool[7];
+            MS5005BQ.outputFMT = new byte[20];
+            MS5005BQ.colorSpace_enable = new bool[4];
+            MS5005BQ.colorDepth_enable = new bool[3];
+            // OFF and 2.3 are always offered; Update_Source_OutputHDCP sets 1.4.
+            MS5005BQ.hdcp_enable = new bool[] { true, false, true };
+        }
     }
 }

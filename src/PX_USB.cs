@@ -1201,5 +1201,62 @@ namespace USB_DEMO
             Text_EDID_Sel.Location = new System.Drawing.Point(9, 20 + MS5005BQ.edid_select * 34);
         }
 
+        // Names as the pages show them, by index.
+        private static readonly string[] ResolutionNames = {
+            "8K4K @ 60Hz", "8K4K @ 50Hz", "8K4K @ 30Hz", "8K4K @ 25Hz", "8K4K @ 24Hz", "4K2K @ 120Hz", "4K2K @ 60Hz",
+            "4K2K @ 50Hz", "4K2K @ 30Hz", "4K2K @ 25Hz", "4K2K @ 24Hz", "1080P @ 120Hz", "1080P @ 60Hz", "1080P @ 50Hz",
+            "1080P @ 30Hz", "1080P @ 25Hz", "1080P @ 24Hz", "720P @ 120Hz", "720P @ 60Hz", "720P @ 50Hz" };
+        private static readonly string[] ColorSpaceNames = { "RGB", "YCC444", "YCC422", "YCC420" };
+        private static readonly string[] ColorDepthNames = { "8 bits", "10 bits", "12 bits" };
+        private static readonly string[] HDCPNames = { "OFF", "1.4", "2.3" };
+
+        private static string TableName(string[] names, int index)
+        {
+            return index < names.Length ? names[index] : "N/A";
+        }
+
+        /// <summary>
+        /// Fills the main page with the applied output.
+        /// </summary>
+        private void Update_MainPage_Info()
+        {
+            Text_OUT_RES.Text = TableName(ResolutionNames, MS5005BQ.outputResolution);
+            Text_OUT_CS.Text = TableName(ColorSpaceNames, MS5005BQ.colorSpace);
+            Text_CD.Text = TableName(ColorDepthNames, MS5005BQ.colorDepth);
+            Text_HDCP.Text = TableName(HDCPNames, MS5005BQ.hdcp);
+            Text_Format.Text = OutputFormat_Table((byte)MS5005BQ.outputGL);
+        }
+
+        /// <summary>
+        /// Fills the sink page with what the tester reported. A feature the sink has is Khaki, one
+        /// it lacks Gray.
+        /// </summary>
+        private void Update_Sink_Info()
+        {
+            // For example 3840x2160P60; scanMode 0 is progressive, anything else interlaced.
+            Sink_Resolution.Text = Sink.ActiveH + "x" + Sink.ActiveV + (Sink.scanMode == 0 ? "P" : "I") + Sink.frequency;
+            Sink_Format.Text = OutputFormat_Table(Sink.format);
+            Sink_CS.Text = TableName(ColorSpaceNames, Sink.colorSpace);
+            Sink_CD.Text = TableName(ColorDepthNames, Sink.colorDepth);
+            Sink_HDCP.Text = TableName(HDCPNames, Sink.HDCP);
+            Sink_Dolby.ForeColor = Sink.DolbyVision != 0 ? System.Drawing.Color.FromName("Khaki") : System.Drawing.Color.Gray;
+            Sink_HDR.ForeColor = Sink.HDR != 0 ? System.Drawing.Color.FromName("Khaki") : System.Drawing.Color.Gray;
+            Sink_VRR.ForeColor = Sink.VRR != 0 ? System.Drawing.Color.FromName("Khaki") : System.Drawing.Color.Gray;
+            Sink_DSC.ForeColor = Sink.DSC != 0 ? System.Drawing.Color.FromName("Khaki") : System.Drawing.Color.Gray;
+        }
+
+        /// <summary>
+        /// Colours the bypass labels, Khaki for the applied mode (1 ON, 0 OFF), and puts the
+        /// selector bars on the row of bypassMode_select: ON at y 198, OFF at y 226.
+        /// </summary>
+        private void UpdateSink_BYP_Status()
+        {
+            Sink_BPS_ON.ForeColor = System.Drawing.Color.FromName(Sink.bypassMode == 1 ? "Khaki" : "ButtonFace");
+            Sink_BPS_OFF.ForeColor = System.Drawing.Color.FromName(Sink.bypassMode == 0 ? "Khaki" : "ButtonFace");
+            int y = Sink.bypassMode_select == 1 ? 198 : 226;
+            BYP_Sel_L.Location = new System.Drawing.Point(BYP_Sel_L.Location.X, y);
+            BYP_Sel_R.Location = new System.Drawing.Point(BYP_Sel_R.Location.X, y);
+        }
+
     }
 }
