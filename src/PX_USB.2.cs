@@ -99,7 +99,7 @@ namespace USB_DEMO
                 {
                     Text_RES1.Text = " 4K2K @   50Hz";
                     Text_RES2.Text = " 4K2K @   30Hz";
-                    Text_RES3.Text = " 4K4K @   25Hz";
+                    Text_RES3.Text = " 4K2K @   25Hz";
                     Text_RES4.Text = " 4K2K @   24Hz";
                     Text_RES5.Text = "1080P @ 120Hz";
                     Text_RES6.Text = "1080P @   60Hz";

@@ -807,7 +807,7 @@ namespace USB_DEMO
             this.Text_GL5.Name = "Text_GL5";
             this.Text_GL5.Size = new System.Drawing.Size(76, 25);
             this.Text_GL5.TabIndex = 18;
-            this.Text_GL5.Text = "  6G 4L";
+            this.Text_GL5.Text = "  6G 3L";
             // 
             // Text_GL6
             // 
