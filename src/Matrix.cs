@@ -297,6 +297,14 @@ namespace USB_DEMO
         /// </summary>
         private void EDID_Learn_Click(object sender, EventArgs e)
         {
+            UploadEDID(p, EDIDFileName, (byte)EDID_Src.SelectedIndex, RecieveBuf);
+        }
+
+        /// <summary>
+        /// The upload itself, to the given input; the Switcher's Upload sends to input 0.
+        /// </summary>
+        internal static void UploadEDID(PX_USB p, string EDIDFileName, byte input, byte[] RecieveBuf)
+        {
             byte[] buf = new byte[256];
             byte[] array;
             using (FileStream fs = new FileStream(EDIDFileName, FileMode.Open))
@@ -310,7 +318,7 @@ namespace USB_DEMO
             array[0] = 0x4d;
             array[1] = 0x4e;
             array[2] = 0x02;
-            array[3] = (byte)EDID_Src.SelectedIndex;
+            array[3] = input;
             for (int i = 0; i < 8; i++)
             {
                 array[4] = (byte)i;
@@ -511,6 +519,7 @@ namespace USB_DEMO
         {
             byte[] prot_id = { 0x4D, 0x4E ,0x06,0x00,0x00};
             prot_id[4] = (byte)((ComboBox)sender).SelectedIndex;
+            p.SendData(prot_id);
             if (!p.WaitForData(ref RecieveBuf, 200))
             {
                 MessageBox.Show("Error ack");
@@ -521,6 +530,7 @@ namespace USB_DEMO
         {
             byte[] prot_id = { 0x4D, 0x4E, 0x06, 0x01, 0x00 };
             prot_id[4] = (byte)((ComboBox)sender).SelectedIndex;
+            p.SendData(prot_id);
             if (!p.WaitForData(ref RecieveBuf, 200))
             {
                 MessageBox.Show("Error ack");
