@@ -553,6 +553,7 @@ namespace USB_DEMO
             this.EDID_Learn.TabIndex = 22;
             this.EDID_Learn.Text = "Upload";
             this.EDID_Learn.UseVisualStyleBackColor = true;
+            this.EDID_Learn.Click += new System.EventHandler(this.EDID_Learn_Click);
             // 
             // EDIDFile_L
             // 

@@ -84,6 +84,12 @@ namespace USB_DEMO
             }
         }
 
+        private void EDID_Learn_Click(object sender, EventArgs e)
+        {
+            // The Switcher has no input selector: the user EDID goes to input 0.
+            Matrix.UploadEDID(p, EDIDFileName, 0, RecieveBuf);
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
             byte[] tempBuffer = new byte[256];  
