@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using UsbLibrary;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,15 +12,18 @@ using Xunit;
 namespace USB_DEMO.Tests
 {
     /// <summary>
-    /// Runs a test's windows on a thread of their own and answers the modal dialogs that they
-    /// open: message boxes are recorded and closed, file dialogs get the next queued file name.
+    /// Runs a test's windows on a thread of their own, with the board stand-in chosen, and answers
+    /// the modal dialogs that they open: message boxes are recorded and closed, file dialogs get
+    /// the next queued file name (or are cancelled).
     /// </summary>
     static class Ui
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<string> Files = new Queue<string>();
+
+        public static BoardStandIn Board { get { return BoardStandIn.Current; } }
 
         public static void Run(string board, Action body)
         {
@@ -40,7 +45,7 @@ namespace USB_DEMO.Tests
                     failure = error;
                 }
                 answer.Dispose();
-                foreach (Form form in new List<Form>(OpenForms()))
+                foreach (Form form in OpenForms())
                 {
                     form.Dispose();
                 }
@@ -54,7 +59,7 @@ namespace USB_DEMO.Tests
             }
         }
 
-        static IEnumerable<Form> OpenForms()
+        public static List<Form> OpenForms()
         {
             var forms = new List<Form>();
             foreach (Form form in Application.OpenForms)
@@ -64,6 +69,11 @@ namespace USB_DEMO.Tests
             return forms;
         }
 
+        public static T Window<T>() where T : Form
+        {
+            return OpenForms().Find(form => form is T) as T;
+        }
+
         static void AnswerDialogs()
         {
             foreach (Form form in OpenForms())
@@ -71,22 +81,28 @@ namespace USB_DEMO.Tests
                 string type = form.GetType().Name;
                 if (type == "MessageBoxForm")
                 {
-                    Messages.Add((string)Get(form, "msgbox_text"));
+                    Messages.Add(Get<string>(form, "msgbox_text"));
                     form.Close();
                 }
+                else if (type == "DialogForm")
+                {
+                    FileDialog dialog = Get<FileDialog>(form, "owner");
+                    if (Files.Count == 0)
+                    {
+                        Get<Button>(dialog, "cancelButton").PerformClick();
+                        continue;
+                    }
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = Files.Dequeue();
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
             }
-        }
-
-        public static object Get(object owner, string name)
-        {
-            return owner.GetType().GetField(name, Any).GetValue(owner);
         }
 
         public static T Get<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
             {
-                FieldInfo field = type.GetField(name, Any);
+                FieldInfo field = type.GetField(name, Any | BindingFlags.DeclaredOnly);
                 if (field != null)
                 {
                     return (T)field.GetValue(owner);
@@ -95,16 +111,78 @@ namespace USB_DEMO.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        public static void Click(object form, string button)
+        public static object Call(object owner, string method, params object[] args)
         {
-            Get<Button>(form, button).PerformClick();
+            return owner.GetType().GetMethod(method, Any).Invoke(owner, args);
         }
 
+        public static void Click(object form, string button)
+        {
+            // Button and RadioButton each have their own PerformClick.
+            Call(Get<ButtonBase>(form, button), "PerformClick");
+        }
+
+        public static void MenuClick(object form, string item)
+        {
+            Get<ToolStripMenuItem>(form, item).PerformClick();
+        }
+
+        /// <summary>
+        /// Picks an entry of a combo box as a user does, which commits the selection.
+        /// </summary>
+        public static void Choose(object form, string combo, int index)
+        {
+            ComboBox box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = index;
+            Call(box, "OnSelectionChangeCommitted", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Starts the main window as Program.Main does.
+        /// </summary>
         public static PX_USB Start()
         {
             var main = new PX_USB();
             main.Show();
             return main;
+        }
+
+        /// <summary>
+        /// Starts the main window and connects to the stand-in, as a user pressing Connect.
+        /// </summary>
+        public static PX_USB Connect()
+        {
+            PX_USB main = Start();
+            Click(main, "BN_Connect");
+            return main;
+        }
+
+        /// <summary>
+        /// The main window's mirror of the tester's menu.
+        /// </summary>
+        public static PX_USB.MS5005BQ_Info Info(PX_USB main)
+        {
+            return Get<PX_USB.MS5005BQ_Info>(main, "MS5005BQ");
+        }
+
+        public static void SetInfo(PX_USB main, string name, object value)
+        {
+            FieldInfo field = typeof(PX_USB).GetField("MS5005BQ", Any);
+            object info = field.GetValue(main);
+            typeof(PX_USB.MS5005BQ_Info).GetField(name).SetValue(info, value);
+            field.SetValue(main, info);
+        }
+
+        public static string Temp(byte[] content)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, content);
+            return path;
+        }
+
+        public static string NewFile()
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
         }
 
         /// <summary>
