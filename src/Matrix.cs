@@ -357,7 +357,9 @@ namespace USB_DEMO
         /// </summary>
         private void Matrix_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!BackHome)
+            // Application.Exit raises this event again for every open form; that call must not
+            // exit once more.
+            if (!BackHome && e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
             }

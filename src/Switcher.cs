@@ -165,8 +165,9 @@ namespace USB_DEMO
 
         private void Switcher_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Unless BackHome is true, closing this form ends the whole application.
-            if (this.BackHome == false)
+            // Unless BackHome is true, closing this form ends the whole application. Application.Exit
+            // raises this event again for every open form; that call must not exit once more.
+            if (this.BackHome == false && e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
             }
