@@ -116,10 +116,21 @@ namespace USB_DEMO.Tests
             return owner.GetType().GetMethod(method, Any).Invoke(owner, args);
         }
 
-        public static void Click(object form, string button)
+        /// <summary>
+        /// Clicks a control as a user does, after bringing up the tab that holds it.
+        /// </summary>
+        public static void Click(object form, string name)
         {
-            // Button and RadioButton each have their own PerformClick.
-            Call(Get<ButtonBase>(form, button), "PerformClick");
+            Control control = Get<Control>(form, name);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                TabPage page = parent as TabPage;
+                if (page != null)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+            Call(control, "OnClick", EventArgs.Empty);
         }
 
         public static void MenuClick(object form, string item)
