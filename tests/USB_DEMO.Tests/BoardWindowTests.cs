@@ -11,11 +11,6 @@ namespace USB_DEMO.Tests
     /// </summary>
     public class BoardWindowTests
     {
-        static string Text(Form window, string control)
-        {
-            return Ui.Get<Control>(window, control).Text;
-        }
-
         static bool Checked(Form window, string radio)
         {
             return Ui.Get<RadioButton>(window, radio).Checked;
@@ -26,17 +21,17 @@ namespace USB_DEMO.Tests
             return Ui.Get<ComboBox>(window, combo).SelectedIndex;
         }
 
-        static T Open<T>(string board, out PX_USB main) where T : Form
+        static T Open<T>(out PX_USB main) where T : Form
         {
             main = Ui.Connect();
             Assert.False(main.Visible);
             return Ui.Window<T>();
         }
 
-        static T Open<T>(string board) where T : Form
+        static T Open<T>() where T : Form
         {
             PX_USB main;
-            return Open<T>(board, out main);
+            return Open<T>(out main);
         }
 
         [Fact]
@@ -44,16 +39,16 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Assert.True(Checked(window, "RB_Input1"));
-                Assert.Equal("HDCP 1.4", Text(window, "Info_IN1"));
-                Assert.Equal("No Signal", Text(window, "Info_IN4"));
+                Assert.Equal("HDCP 1.4", Ui.Text(window, "Info_IN1"));
+                Assert.Equal("No Signal", Ui.Text(window, "Info_IN4"));
                 Assert.Equal(2, Index(window, "Matrix_EDID_IN3"));
-                Assert.Equal("HDCP 1.4", Text(window, "HDCP_Out1"));
-                Assert.Equal("DVI", Text(window, "VIC_O1"));
-                Assert.Equal("RGB", Text(window, "CS_O1"));
+                Assert.Equal("HDCP 1.4", Ui.Text(window, "HDCP_Out1"));
+                Assert.Equal("DVI", Ui.Text(window, "VIC_O1"));
+                Assert.Equal("RGB", Ui.Text(window, "CS_O1"));
                 Assert.True(Checked(window, "TX_Scale_None"));
-                Assert.Equal("TMDS", Text(window, "Format_Out1"));
+                Assert.Equal("TMDS", Ui.Text(window, "Format_Out1"));
 
                 Ui.Board.Routing[0] = 4;
                 Ui.Board.InputHdcp[0] = 2;
@@ -64,11 +59,11 @@ namespace USB_DEMO.Tests
                 Ui.Click(window, "status_refresh");
                 Assert.True(Checked(window, "RB_Input4"));
                 Assert.False(Checked(window, "RB_Input1"));
-                Assert.Equal("HDCP 2.3", Text(window, "Info_IN1"));
+                Assert.Equal("HDCP 2.3", Ui.Text(window, "Info_IN1"));
                 Assert.Equal(3, Index(window, "Matrix_EDID_IN2"));
-                Assert.Equal("YCbCr422", Text(window, "CS_O1"));
+                Assert.Equal("YCbCr422", Ui.Text(window, "CS_O1"));
                 Assert.True(Checked(window, "TX_Scale_On"));
-                Assert.Equal("FRL-4Lanes/10G", Text(window, "Format_Out1"));
+                Assert.Equal("FRL-4Lanes/10G", Ui.Text(window, "Format_Out1"));
             });
         }
 
@@ -78,7 +73,7 @@ namespace USB_DEMO.Tests
             Ui.Run("switcher", delegate
             {
                 PX_USB main;
-                Switcher window = Open<Switcher>("switcher", out main);
+                Switcher window = Open<Switcher>(out main);
                 Ui.Click(window, "RB_Input3");
                 Assert.Equal(3, Ui.Board.Routing[0]);
                 Ui.Click(window, "RB_Input2");
@@ -95,7 +90,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Ui.Choose(window, "Matrix_EDID_IN1", 4);
                 Ui.Choose(window, "Matrix_EDID_IN4", 1);
                 Assert.Equal(new byte[] { 4, 0, 2, 1 }, Ui.Board.EdidMode);
@@ -107,7 +102,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = 4;
                 string saved = Ui.NewFile();
                 Ui.Files.Enqueue(saved);
@@ -121,7 +116,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Ui.Files.Enqueue(Ui.Temp(new byte[100]));
                 Ui.Click(window, "EDID_Load");
                 Assert.False(Ui.Get<Button>(window, "EDID_Learn").Enabled);
@@ -130,7 +125,7 @@ namespace USB_DEMO.Tests
                 string file = Ui.Temp(edid);
                 Ui.Files.Enqueue(file);
                 Ui.Click(window, "EDID_Load");
-                Assert.Equal(Path.GetFileName(file), Text(window, "EDIDFilePath"));
+                Assert.Equal(Path.GetFileName(file), Ui.Text(window, "EDIDFilePath"));
                 Ui.Click(window, "EDID_Learn");
                 Assert.Equal("Upload Done", Assert.Single(Ui.Messages));
                 Assert.Equal(edid, Ui.Board.Edid[0]);
@@ -142,7 +137,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Ui.Board.Routing[0] = 7;
                 Ui.Board.EdidMode[0] = Ui.Board.EdidMode[2] = 9;
                 Ui.Board.InputHdcp[0] = 9;
@@ -152,17 +147,17 @@ namespace USB_DEMO.Tests
                 Assert.False(Checked(window, "RB_Input1") || Checked(window, "RB_Input2") || Checked(window, "RB_Input3") || Checked(window, "RB_Input4"));
                 Assert.Equal(0, Index(window, "Matrix_EDID_IN1"));
                 Assert.Equal(2, Index(window, "Matrix_EDID_IN3"));
-                Assert.Equal("N/A", Text(window, "Info_IN1"));
-                Assert.Equal("No Signal", Text(window, "HDCP_Out1"));
-                Assert.Equal("YCbCr420", Text(window, "CS_O1"));
+                Assert.Equal("N/A", Ui.Text(window, "Info_IN1"));
+                Assert.Equal("No Signal", Ui.Text(window, "HDCP_Out1"));
+                Assert.Equal("YCbCr420", Ui.Text(window, "CS_O1"));
 
                 // VIC 255 is no output at all.
                 Ui.Board.OutputVic[0] = 255;
                 Ui.Click(window, "status_refresh");
-                Assert.Equal("N/A", Text(window, "HDCP_Out1"));
-                Assert.Equal("N/A", Text(window, "CS_O1"));
-                Assert.Equal("N/A", Text(window, "Format_Out1"));
-                Assert.Equal("No Signal ", Text(window, "VIC_O1"));
+                Assert.Equal("N/A", Ui.Text(window, "HDCP_Out1"));
+                Assert.Equal("N/A", Ui.Text(window, "CS_O1"));
+                Assert.Equal("N/A", Ui.Text(window, "Format_Out1"));
+                Assert.Equal("No Signal ", Ui.Text(window, "VIC_O1"));
             });
         }
 
@@ -171,7 +166,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("switcher", delegate
             {
-                Switcher window = Open<Switcher>("switcher");
+                Switcher window = Open<Switcher>();
                 Ui.Board.Dispose();
                 Ui.Click(window, "RB_Input3");
                 Assert.True(Checked(window, "RB_Input1"));
@@ -186,17 +181,17 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Assert.Equal(0, Index(window, "Output1_Sel"));
                 Assert.Equal(1, Index(window, "Output2_Sel"));
-                Assert.Equal("HDCP2.3", Text(window, "Info_IN2"));
-                Assert.Equal("Not Support", Text(window, "Info_IN4"));
+                Assert.Equal("HDCP2.3", Ui.Text(window, "Info_IN2"));
+                Assert.Equal("Not Support", Ui.Text(window, "Info_IN4"));
                 Assert.True(Checked(window, "TX_HDCP_14") && Checked(window, "TX2_HDCP_22"));
                 Assert.True(Checked(window, "TX_Scale_None") && Checked(window, "TX2_Scale_On"));
-                Assert.Equal("YUV444", Text(window, "Out2_CS"));
+                Assert.Equal("YUV444", Ui.Text(window, "Out2_CS"));
                 Assert.True(Checked(window, "YUV444_O2"));
                 Assert.Equal(3, Index(window, "CB_FRL_O2"));
-                Assert.Equal("FRL-4Lanes/6G", Text(window, "Format_Out2"));
+                Assert.Equal("FRL-4Lanes/6G", Ui.Text(window, "Format_Out2"));
 
                 Ui.Board.Routing[1] = 4;
                 Ui.Board.EdidMode[3] = 4;
@@ -206,7 +201,7 @@ namespace USB_DEMO.Tests
                 Assert.Equal(3, Index(window, "Output2_Sel"));
                 Assert.Equal(4, Index(window, "Matrix_EDID_IN4"));
                 Assert.True(Checked(window, "TX2_HDCP_None"));
-                Assert.Equal("YUV420", Text(window, "Out2_CS"));
+                Assert.Equal("YUV420", Ui.Text(window, "Out2_CS"));
             });
         }
 
@@ -216,7 +211,7 @@ namespace USB_DEMO.Tests
             Ui.Run("matrix", delegate
             {
                 PX_USB main;
-                Matrix window = Open<Matrix>("matrix", out main);
+                Matrix window = Open<Matrix>(out main);
                 Ui.Choose(window, "Output1_Sel", 2);
                 Ui.Choose(window, "Output2_Sel", 3);
                 Assert.Equal(new byte[] { 3, 4 }, Ui.Board.Routing);
@@ -232,7 +227,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Choose(window, "Matrix_EDID_IN2", 1);
                 Ui.Choose(window, "Matrix_EDID_IN3", 4);
                 Assert.Equal(new byte[] { 0, 1, 4, 2 }, Ui.Board.EdidMode);
@@ -244,7 +239,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Click(window, "TX_Scale_On");
                 Ui.Click(window, "TX2_Scale_None");
                 Assert.Equal(new byte[] { 1, 0 }, Ui.Board.Scale);
@@ -256,7 +251,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Choose(window, "CB_FRL_O1", 5);
                 Ui.Choose(window, "CB_FRL_O2", 0);
                 Assert.Equal(new byte[] { 5, 0 }, Ui.Board.Frl);
@@ -269,7 +264,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = 5;
                 string saved = Ui.NewFile();
                 Ui.Files.Enqueue(saved);
@@ -283,7 +278,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Files.Enqueue(Ui.Temp(new byte[300]));
                 Ui.Click(window, "EDID_Load");
                 Assert.False(Ui.Get<Button>(window, "EDID_Learn").Enabled);
@@ -304,7 +299,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Board.Routing[0] = 0;
                 Ui.Board.Routing[1] = 9;
                 Ui.Board.EdidMode[1] = Ui.Board.EdidMode[3] = 7;
@@ -319,8 +314,8 @@ namespace USB_DEMO.Tests
                 Assert.False(Checked(window, "TX_HDCP_None") || Checked(window, "TX_HDCP_14") || Checked(window, "TX_HDCP_22"));
                 // An FRL code with no entry keeps the last one.
                 Assert.Equal(3, Index(window, "CB_FRL_O2"));
-                Assert.Equal("N/A", Text(window, "Out2_CS"));
-                Assert.Equal("N/A", Text(window, "Format_Out2"));
+                Assert.Equal("N/A", Ui.Text(window, "Out2_CS"));
+                Assert.Equal("N/A", Ui.Text(window, "Format_Out2"));
             });
         }
 
@@ -329,7 +324,7 @@ namespace USB_DEMO.Tests
         {
             Ui.Run("matrix", delegate
             {
-                Matrix window = Open<Matrix>("matrix");
+                Matrix window = Open<Matrix>();
                 Ui.Board.Dispose();
                 Ui.Click(window, "TX_Scale_On");
                 Assert.True(Checked(window, "TX_Scale_None"));
@@ -347,9 +342,9 @@ namespace USB_DEMO.Tests
         {
             Ui.Run(board, delegate
             {
-                Form window = board == "switcher" ? (Form)Open<Switcher>(board) : Open<Matrix>(board);
+                Form window = board == "switcher" ? (Form)Open<Switcher>() : Open<Matrix>();
                 Ui.Click(window, "Read_VR");
-                Assert.Equal("version : 1.05", Text(window, "Text_VR"));
+                Assert.Equal("version : 1.05", Ui.Text(window, "Text_VR"));
             });
         }
 
@@ -388,7 +383,7 @@ namespace USB_DEMO.Tests
             Ui.Run(board, delegate
             {
                 PX_USB main;
-                Form window = board == "switcher" ? (Form)Open<Switcher>(board, out main) : Open<Matrix>(board, out main);
+                Form window = board == "switcher" ? (Form)Open<Switcher>(out main) : Open<Matrix>(out main);
                 Ui.Click(window, "BackToMain");
                 Assert.True(window.IsDisposed && main.IsDisposed);
                 // Restart starts this same program (here the test host) after 100 ms.

@@ -11,11 +11,6 @@ namespace USB_DEMO.Tests
     /// </summary>
     public class TesterTests
     {
-        static string Text(PX_USB main, string label)
-        {
-            return Ui.Get<Control>(main, label).Text;
-        }
-
         static Color Colour(PX_USB main, string label)
         {
             return Ui.Get<Control>(main, label).ForeColor;
@@ -37,17 +32,17 @@ namespace USB_DEMO.Tests
             Ui.Run("tester", delegate
             {
                 PX_USB main = Ui.Connect();
-                Assert.Equal("refresh", Text(main, "BN_Connect"));
+                Assert.Equal("refresh", Ui.Text(main, "BN_Connect"));
                 Assert.True(Ui.Get<Button>(main, "BN_Back").Enabled && Ui.Get<Button>(main, "BN_OK").Enabled && Ui.Get<Button>(main, "BN_Next").Enabled);
                 Assert.Equal("Version:1.05", Ui.Get<ToolStripMenuItem>(main, "versionNAToolStripMenuItem").Text);
                 Assert.Equal("Power :80%", Ui.Get<ToolStripMenuItem>(main, "power100ToolStripMenuItem").Text);
-                Assert.Equal("8K4K @ 60Hz", Text(main, "Text_OUT_RES"));
-                Assert.Equal("RGB", Text(main, "Text_OUT_CS"));
-                Assert.Equal("8 bits", Text(main, "Text_CD"));
-                Assert.Equal("OFF", Text(main, "Text_HDCP"));
-                Assert.Equal("TMDS", Text(main, "Text_Format"));
-                Assert.Equal("3840x2160P60", Text(main, "Sink_Resolution"));
-                Assert.Equal("2.3", Text(main, "Sink_HDCP"));
+                Assert.Equal("8K4K @ 60Hz", Ui.Text(main, "Text_OUT_RES"));
+                Assert.Equal("RGB", Ui.Text(main, "Text_OUT_CS"));
+                Assert.Equal("8 bits", Ui.Text(main, "Text_CD"));
+                Assert.Equal("OFF", Ui.Text(main, "Text_HDCP"));
+                Assert.Equal("TMDS", Ui.Text(main, "Text_Format"));
+                Assert.Equal("3840x2160P60", Ui.Text(main, "Sink_Resolution"));
+                Assert.Equal("2.3", Ui.Text(main, "Sink_HDCP"));
                 Assert.Equal(Color.Khaki, Colour(main, "Sink_Dolby"));
                 Assert.Equal(Color.Gray, Colour(main, "Sink_VRR"));
             });
@@ -60,7 +55,7 @@ namespace USB_DEMO.Tests
             {
                 PX_USB main = Ui.Connect();
                 Assert.Equal("Sorry but your device is not present. Plug it in!! ", Assert.Single(Ui.Messages));
-                Assert.Equal("Connect", Text(main, "BN_Connect"));
+                Assert.Equal("Connect", Ui.Text(main, "BN_Connect"));
                 Assert.False(Ui.Get<Button>(main, "BN_OK").Enabled);
             });
         }
@@ -73,7 +68,7 @@ namespace USB_DEMO.Tests
                 PX_USB main = Ui.Connect();
                 Ui.Board.Dispose();
                 Ui.Click(main, "BN_OK");
-                Assert.Equal("No Ack", Text(main, "lb_message"));
+                Assert.Equal("No Ack", Ui.Text(main, "lb_message"));
                 Assert.Equal(0, Ui.Info(main).source_Sink);
                 Assert.False(Ui.Get<bool>(main, "IsBusy"));
             });
@@ -169,7 +164,7 @@ namespace USB_DEMO.Tests
                 Ui.Click(main, "BN_OK");
                 Ui.Click(main, "BN_Next");
                 Assert.Equal(12, Ui.Info(main).menu);
-                Assert.Equal("Sink EDID Block", Text(main, "Text_edidBlock"));
+                Assert.Equal("Sink EDID Block", Ui.Text(main, "Text_edidBlock"));
                 Ui.Click(main, "BN_Back");
                 Ui.Click(main, "BN_OK");
                 Ui.Click(main, "BN_Next");
@@ -183,10 +178,10 @@ namespace USB_DEMO.Tests
                 // The main page shows what was applied.
                 Ui.Click(main, "BN_Back");
                 Assert.Equal(0, Ui.Info(main).menu);
-                Assert.Equal("4K2K @ 60Hz", Text(main, "Text_OUT_RES"));
-                Assert.Equal("FRL-4Lanes/12G", Text(main, "Text_Format"));
-                Assert.Equal("YCC444", Text(main, "Text_OUT_CS"));
-                Assert.Equal("10 bits", Text(main, "Text_CD"));
+                Assert.Equal("4K2K @ 60Hz", Ui.Text(main, "Text_OUT_RES"));
+                Assert.Equal("FRL-4Lanes/12G", Ui.Text(main, "Text_Format"));
+                Assert.Equal("YCC444", Ui.Text(main, "Text_OUT_CS"));
+                Assert.Equal("10 bits", Ui.Text(main, "Text_CD"));
             });
         }
 
@@ -214,7 +209,7 @@ namespace USB_DEMO.Tests
                 Ui.Board.SinkStatus[18] = 1;
                 Assert.True(Ui.Until(() => Colour(main, "Text_HDCP_14_Fail") == Color.Khaki));
                 Assert.Equal(Color.Gray, Colour(main, "Text_HDCP_14_OK"));
-                Assert.Equal("1.4", Text(main, "Text_HDCP"));
+                Assert.Equal("1.4", Ui.Text(main, "Text_HDCP"));
             });
         }
 
@@ -378,7 +373,7 @@ namespace USB_DEMO.Tests
             Ui.Run("tester", delegate
             {
                 PX_USB main = Ui.Connect();
-                byte[] edid = BoardStandInEdid(0x21);
+                byte[] edid = UsbLibrary.BoardStandIn.MakeEdid(0x21);
                 Ui.Files.Enqueue(Ui.Temp(edid));
                 Ui.MenuClick(main, "uploadUserEDIDToolStripMenuItem");
                 Assert.Equal("Upload Done", Assert.Single(Ui.Messages));
@@ -389,11 +384,6 @@ namespace USB_DEMO.Tests
                 Assert.Single(Ui.Messages);
                 Assert.Equal(edid, Ui.Board.UserEdid);
             });
-        }
-
-        static byte[] BoardStandInEdid(byte seed)
-        {
-            return UsbLibrary.BoardStandIn.MakeEdid(seed);
         }
     }
 }

@@ -111,6 +111,11 @@ namespace USB_DEMO.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        public static string Text(object owner, string control)
+        {
+            return Get<Control>(owner, control).Text;
+        }
+
         public static object Call(object owner, string method, params object[] args)
         {
             return owner.GetType().GetMethod(method, Any).Invoke(owner, args);
