@@ -126,6 +126,7 @@ namespace USB_DEMO.Tests
                 Ui.Files.Enqueue(file);
                 Ui.Click(window, "EDID_Load");
                 Assert.Equal(Path.GetFileName(file), Ui.Text(window, "EDIDFilePath"));
+                Assert.True(Ui.Get<Button>(window, "EDID_Learn").Enabled);
                 Ui.Click(window, "EDID_Learn");
                 Assert.Equal("Upload Done", Assert.Single(Ui.Messages));
                 Assert.Equal(edid, Ui.Board.Edid[0]);
@@ -286,6 +287,7 @@ namespace USB_DEMO.Tests
                 byte[] edid = UsbLibrary.BoardStandIn.MakeEdid(0x33);
                 Ui.Files.Enqueue(Ui.Temp(edid));
                 Ui.Click(window, "EDID_Load");
+                Assert.True(Ui.Get<Button>(window, "EDID_Learn").Enabled);
                 Ui.Get<ComboBox>(window, "EDID_Src").SelectedIndex = 2;
                 Ui.Click(window, "EDID_Learn");
                 Assert.Equal("Upload Done", Assert.Single(Ui.Messages));
