@@ -22,10 +22,13 @@ namespace UsbLibrary
             this.port = port;
             this.stream = stream;
             this.device = device;
+            // The ids that the port asked for when it attached this device.
+            VendorId = port.VendorId;
+            ProductId = port.ProductId;
         }
 
-        internal int VendorId { get; set; }
-        internal int ProductId { get; set; }
+        internal int VendorId { get; }
+        internal int ProductId { get; }
 
         internal bool IsPresent
         {

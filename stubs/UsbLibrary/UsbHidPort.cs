@@ -55,8 +55,6 @@ namespace UsbLibrary
                 {
                     return;
                 }
-                SpecifiedDevice.VendorId = VendorId;
-                SpecifiedDevice.ProductId = ProductId;
             }
             DeviceFound = true;
             OnSpecifiedDeviceArrived?.Invoke(this, EventArgs.Empty);
