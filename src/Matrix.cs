@@ -396,8 +396,8 @@ namespace USB_DEMO
             }
             saveEDIDFile.Filter = "BIN File | *.bin";
             saveEDIDFile.Title = "Save an BIN File";
-            saveEDIDFile.ShowDialog();
-            if (saveEDIDFile.FileName != "")
+            DialogResult saved = saveEDIDFile.ShowDialog();
+            if (saved == DialogResult.OK && saveEDIDFile.FileName != "")
             {
                 BinaryWriter bw = new BinaryWriter(saveEDIDFile.OpenFile());
                 bw.Write(filedata);

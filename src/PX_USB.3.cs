@@ -259,8 +259,8 @@ namespace USB_DEMO
             }
             saveEDIDFile.Filter = "BIN File | *.bin";
             saveEDIDFile.Title = "Save an BIN File";
-            saveEDIDFile.ShowDialog();
-            if (saveEDIDFile.FileName != "")
+            DialogResult saved = saveEDIDFile.ShowDialog();
+            if (saved == DialogResult.OK && saveEDIDFile.FileName != "")
             {
                 BinaryWriter bw = new BinaryWriter((Stream)saveEDIDFile.OpenFile());
                 bw.Write(data);

@@ -147,8 +147,8 @@ namespace USB_DEMO
 
             saveEDIDFile.Filter = "BIN File | *.bin";
             saveEDIDFile.Title = "Save an BIN File";
-            saveEDIDFile.ShowDialog();
-            if (saveEDIDFile.FileName != "")
+            DialogResult saved = saveEDIDFile.ShowDialog();
+            if (saved == DialogResult.OK && saveEDIDFile.FileName != "")
             {
                 System.IO.BinaryWriter binWrite = new System.IO.BinaryWriter(saveEDIDFile.OpenFile());
                 binWrite.Write(tempBuffer);

@@ -108,6 +108,11 @@ namespace USB_DEMO.Tests
                 Ui.Files.Enqueue(saved);
                 Ui.Click(window, "button1");
                 Assert.Equal(Ui.Board.Edid[4], File.ReadAllBytes(saved));
+
+                // Cancelling the dialog saves nothing, not even to the last file.
+                File.Delete(saved);
+                Ui.Click(window, "button1");
+                Assert.False(File.Exists(saved));
             });
         }
 
@@ -271,6 +276,11 @@ namespace USB_DEMO.Tests
                 Ui.Files.Enqueue(saved);
                 Ui.Click(window, "button1");
                 Assert.Equal(Ui.Board.Edid[5], File.ReadAllBytes(saved));
+
+                // Cancelling the dialog saves nothing, not even to the last file.
+                File.Delete(saved);
+                Ui.Click(window, "button1");
+                Assert.False(File.Exists(saved));
             });
         }
 

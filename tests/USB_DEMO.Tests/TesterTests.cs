@@ -361,6 +361,11 @@ namespace USB_DEMO.Tests
                 Ui.MenuClick(main, "downSinkEDIDToolStripMenuItem");
                 Assert.Equal(Ui.Board.SinkEdid, File.ReadAllBytes(saved));
 
+                // Cancelling the dialog saves nothing, not even to the last file.
+                File.Delete(saved);
+                Ui.MenuClick(main, "downSinkEDIDToolStripMenuItem");
+                Assert.False(File.Exists(saved));
+
                 Ui.Board.DisplayAttached = false;
                 Ui.MenuClick(main, "downSinkEDIDToolStripMenuItem");
                 Assert.Equal("Error No Display", Assert.Single(Ui.Messages));
