@@ -484,12 +484,13 @@ namespace USB_DEMO
                         }
                     }
                     break;
-                // Unlike every other case, the default has no clearing loop. Flags 0–2 are set
-                // outright, and flag 3 keeps whatever value an earlier call left in it.
+                // Flags 0–2 are set outright. Flag 3 is cleared: the link-rate and depth tables
+                // give colour space 3 nothing at these resolutions.
                 default:
                     MS5005BQ.colorSpace_enable[0] = true;
                     MS5005BQ.colorSpace_enable[1] = true;
                     MS5005BQ.colorSpace_enable[2] = true;
+                    MS5005BQ.colorSpace_enable[3] = false;
                     // Colour space 2 is offered at the default resolutions only at depth 0. It is
                     // switched back off after the blanket enable.
                     if (MS5005BQ.colorDepth == 2 || MS5005BQ.colorDepth == 1)

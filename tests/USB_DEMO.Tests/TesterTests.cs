@@ -259,6 +259,8 @@ namespace USB_DEMO.Tests
                 Ui.SetInfo(main, "outputResolution", resolution);
                 Ui.SetInfo(main, "colorDepth", depth);
                 Ui.SetInfo(main, "outputGL", linkRate);
+                // YCC420 left offered by the resolution before.
+                Ui.Info(main).colorSpace_enable[3] = true;
                 Ui.Call(main, "Update_Source_OutputCS");
                 Assert.Equal(enabled, Flags(Ui.Info(main).colorSpace_enable));
             });
