@@ -1310,14 +1310,11 @@ namespace USB_DEMO
             {
                 int i = 0;
                 string cmdData = tb_send.Text + " ";
-                // The result of Trim is discarded, so cmdData keeps its trailing space, and Split
-                // always yields at least one trailing empty entry.
                 cmdData.Trim();
-                String[] cmdStr = cmdData.Split(' ');
+                // Leading, trailing and repeated spaces give no tokens.
+                String[] cmdStr = cmdData.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 // Tokens are written starting at index 2, after the sequence and length bytes.
-                // Empty tokens from repeated spaces leave zero bytes in place rather than being
-                // skipped.
                 byte[] Data = new byte[cmdStr.Length + 2];
                 i = 0;
                 for (; i < cmdStr.Length; i++)
@@ -1340,9 +1337,8 @@ namespace USB_DEMO
 
                 }
                 Data[0] = RecieveNum;
-                // i equals cmdStr.Length here, so i - 1 discounts the trailing empty token. For
-                // example, "01 02" splits into three entries and gives a length of 2.
-                Data[1] = (byte)(i-1);
+                // i equals cmdStr.Length here: "01 02" gives a length of 2.
+                Data[1] = (byte)i;
 
                 if (usb.SpecifiedDevice != null) //there is a device.
                 {

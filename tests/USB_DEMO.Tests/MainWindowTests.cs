@@ -62,6 +62,13 @@ namespace USB_DEMO.Tests
                 Assert.True(Ui.Until(() => dump.Text != ""));
                 Assert.Equal("Data: \r\n01 05 ", dump.Text);
 
+                // Spaces around and between the bytes add none.
+                dump.Text = "";
+                Ui.Get<TextBox>(main, "tb_send").Text = " 4D  4E 07 ";
+                Ui.Click(main, "btn_send");
+                Assert.True(Ui.Until(() => dump.Text != ""));
+                Assert.Equal("Data: \r\n01 05 ", dump.Text);
+
                 Ui.Get<TextBox>(main, "tb_send").Text = "4D 1FF";
                 Ui.Click(main, "btn_send");
                 Assert.Equal("Command is error", Assert.Single(Ui.Messages));
