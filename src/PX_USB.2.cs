@@ -1427,9 +1427,8 @@ namespace USB_DEMO
                 RecieceDone = 1;
             }
 
-            // The timeout check runs even after success on the same tick. Once RecieceDone is 1
-            // the timer is already off, so this check cannot reach 2 on a later tick.
-            if (TimeoutCnt > timeOutMax)
+            // A reply seen on the last tick still counts as success.
+            if (TimeoutCnt > timeOutMax && RecieceDone != 1)
             {
                 timerRead.Enabled = false;
                 // A value of 2 marks a timeout. WaitForAck stops waiting on any nonzero value, and
