@@ -97,17 +97,19 @@ namespace USB_DEMO.Tests
             });
         }
 
-        [Fact]
-        public void SwitcherDownloadsTheChosenEDID()
+        [Theory]
+        [InlineData("switcher", 4)]
+        [InlineData("matrix", 5)]
+        public void BoardWindowDownloadsTheChosenEDID(string board, int index)
         {
-            Ui.Run("switcher", delegate
+            Ui.Run(board, delegate
             {
-                Switcher window = Open<Switcher>();
-                Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = 4;
+                Form window = board == "switcher" ? (Form)Open<Switcher>() : Open<Matrix>();
+                Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = index;
                 string saved = Ui.NewFile();
                 Ui.Files.Enqueue(saved);
                 Ui.Click(window, "button1");
-                Assert.Equal(Ui.Board.Edid[4], File.ReadAllBytes(saved));
+                Assert.Equal(Ui.Board.Edid[index], File.ReadAllBytes(saved));
 
                 // Cancelling the dialog saves nothing, not even to the last file.
                 File.Delete(saved);
@@ -262,25 +264,6 @@ namespace USB_DEMO.Tests
                 Ui.Choose(window, "CB_FRL_O2", 0);
                 Assert.Equal(new byte[] { 5, 0 }, Ui.Board.Frl);
                 Assert.Empty(Ui.Messages);
-            });
-        }
-
-        [Fact]
-        public void MatrixDownloadsTheChosenEDID()
-        {
-            Ui.Run("matrix", delegate
-            {
-                Matrix window = Open<Matrix>();
-                Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = 5;
-                string saved = Ui.NewFile();
-                Ui.Files.Enqueue(saved);
-                Ui.Click(window, "button1");
-                Assert.Equal(Ui.Board.Edid[5], File.ReadAllBytes(saved));
-
-                // Cancelling the dialog saves nothing, not even to the last file.
-                File.Delete(saved);
-                Ui.Click(window, "button1");
-                Assert.False(File.Exists(saved));
             });
         }
 
