@@ -58,7 +58,7 @@ namespace USB_DEMO
             this.Output1_Sel = new System.Windows.Forms.ComboBox();
             this.tabEDID = new System.Windows.Forms.TabPage();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.EDID_Download = new System.Windows.Forms.Button();
             this.ReadEDID_Index = new System.Windows.Forms.ComboBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.EDID_Load = new System.Windows.Forms.Button();
@@ -487,7 +487,7 @@ namespace USB_DEMO
             // 
             // groupBox8
             // 
-            this.groupBox8.Controls.Add(this.button1);
+            this.groupBox8.Controls.Add(this.EDID_Download);
             this.groupBox8.Controls.Add(this.ReadEDID_Index);
             this.groupBox8.Location = new System.Drawing.Point(17, 293);
             this.groupBox8.Name = "groupBox8";
@@ -496,16 +496,16 @@ namespace USB_DEMO
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "Read EDID From Device";
             // 
-            // button1
+            // EDID_Download
             // 
-            this.button1.Location = new System.Drawing.Point(402, 37);
-            this.button1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 30);
-            this.button1.TabIndex = 25;
-            this.button1.Text = "Download";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.EDID_Download.Location = new System.Drawing.Point(402, 37);
+            this.EDID_Download.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.EDID_Download.Name = "EDID_Download";
+            this.EDID_Download.Size = new System.Drawing.Size(75, 30);
+            this.EDID_Download.TabIndex = 25;
+            this.EDID_Download.Text = "Download";
+            this.EDID_Download.UseVisualStyleBackColor = true;
+            this.EDID_Download.Click += new System.EventHandler(this.EDID_Download_Click);
             // 
             // ReadEDID_Index
             // 
@@ -1387,7 +1387,7 @@ namespace USB_DEMO
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.GroupBox groupBox8;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button EDID_Download;
         private System.Windows.Forms.ComboBox ReadEDID_Index;
         private System.Windows.Forms.SaveFileDialog saveEDIDFile;
         private System.Windows.Forms.Button BackToMain;

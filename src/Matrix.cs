@@ -309,9 +309,9 @@ namespace USB_DEMO
             byte[] array;
             using (FileStream fs = new FileStream(EDIDFileName, FileMode.Open))
             {
-                BinaryReader start1 = new BinaryReader(fs);
+                BinaryReader br = new BinaryReader(fs);
                 buf = new byte[256];
-                buf = start1.ReadBytes(256);
+                buf = br.ReadBytes(256);
                 fs.Close();
             }
             array = new byte[37];
@@ -369,7 +369,7 @@ namespace USB_DEMO
         /// Command 0x03 reads a profile in eight 32-byte blocks. The index is 0-5 (Input 1-4, Sink
         /// 1-2). The first 32 bytes of each reply land at offset block*32.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void EDID_Download_Click(object sender, EventArgs e)
         {
             byte[] filedata = new byte[256];
             byte[] array = new byte[5];
@@ -413,38 +413,38 @@ namespace USB_DEMO
         private void Matrix_EDID_Mode_Selection(object sender, EventArgs e)
         {
             ComboBox s = ((ComboBox)sender);
-            byte[] lucy = { 0x4d, 0x4e, 0x04, 0x00, 0x00 };
+            byte[] cmd = { 0x4d, 0x4e, 0x04, 0x00, 0x00 };
             byte[] recv_buf = new byte[64];
             if (s == Matrix_EDID_IN1)
-                lucy[3] = 0;
+                cmd[3] = 0;
 
             if (s == Matrix_EDID_IN2)
-                lucy[3] = 1;
+                cmd[3] = 1;
 
             if (s == Matrix_EDID_IN3)
-                lucy[3] = 2;
+                cmd[3] = 2;
 
             if (s == Matrix_EDID_IN4)
-                lucy[3] = 3;
+                cmd[3] = 3;
             if (s.SelectedIndex == 0)
-                lucy[4] = 0;
+                cmd[4] = 0;
             else if (s.SelectedIndex == 1)
-                lucy[4] = 1;
+                cmd[4] = 1;
             else if (s.SelectedIndex == 2)
-                lucy[4] = 2;
+                cmd[4] = 2;
             else if (s.SelectedIndex == 3)
-                lucy[4] = 3;
+                cmd[4] = 3;
             else
-                lucy[4] = 4;
+                cmd[4] = 4;
 
-            if (!p.SendData(lucy))
+            if (!p.SendData(cmd))
                 return;
             if (!p.WaitForData(ref recv_buf, 200))
             {
                 UpdateMatrixGUI();
             }
             else
-                EDID[lucy[3]] = lucy[4];
+                EDID[cmd[3]] = cmd[4];
         }
 
         /// <summary>
@@ -454,32 +454,32 @@ namespace USB_DEMO
         private void TX_Scale_Click(object sender, EventArgs e)
         {
             RadioButton obj = (RadioButton)sender;
-            byte[] lucy = { 0x4d, 0x4e, 0x05, 0x00, 0x00 };
+            byte[] cmd = { 0x4d, 0x4e, 0x05, 0x00, 0x00 };
             byte[] recv_buf = new byte[64];
 
             if (obj == TX_Scale_None)
             {
-                lucy[3] = 4;
-                lucy[4] = 0;
+                cmd[3] = 4;
+                cmd[4] = 0;
             }
             else if (obj == TX_Scale_On)
             {
-                lucy[3] = 4;
-                lucy[4] = 1;
+                cmd[3] = 4;
+                cmd[4] = 1;
             }
             else if (obj == TX2_Scale_None)
             {
-                lucy[3] = 5;
-                lucy[4] = 0;
+                cmd[3] = 5;
+                cmd[4] = 0;
             }
             else if (obj == TX2_Scale_On)
             {
-                lucy[3] = 5;
-                lucy[4] = 1;
+                cmd[3] = 5;
+                cmd[4] = 1;
             }
             else
                 return;
-            if (!p.SendData(lucy))
+            if (!p.SendData(cmd))
                 return;
             // With no reply the radio buttons are redrawn from the cache, reverting the click.
             if (!p.WaitForData(ref recv_buf, 200))
@@ -488,10 +488,10 @@ namespace USB_DEMO
             }
             else
             {
-                if (lucy[3] == 4)
-                    OutputScale[0] = lucy[4];
+                if (cmd[3] == 4)
+                    OutputScale[0] = cmd[4];
                 else
-                    OutputScale[1] = lucy[4];
+                    OutputScale[1] = cmd[4];
             }
         }
 
@@ -503,9 +503,9 @@ namespace USB_DEMO
 
         private void Read_VR_Click(object sender, EventArgs e)
         {
-            byte[] lucy = { 0x4d, 0x4e, 0x07 };
+            byte[] cmd = { 0x4d, 0x4e, 0x07 };
 
-            p.SendData(lucy);
+            p.SendData(cmd);
             if (!p.WaitForData(ref RecieveBuf, 200))
             {
                 MessageBox.Show("Error information");

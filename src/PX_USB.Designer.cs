@@ -144,18 +144,18 @@ namespace USB_DEMO
             this.BN_Back = new System.Windows.Forms.Button();
             this.BN_OK = new System.Windows.Forms.Button();
             this.BN_Next = new System.Windows.Forms.Button();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.PB_FirmwareUpdate = new System.Windows.Forms.PictureBox();
             this.BN_Connect = new System.Windows.Forms.Button();
             this.Text_Battery = new System.Windows.Forms.Label();
             this.Timer_ClearMsg = new System.Windows.Forms.Timer(this.components);
             this.ToolMenu = new System.Windows.Forms.MenuStrip();
-            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.connectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.versionNAToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.systemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.firmwareUpgradeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.versionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.eDIDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.downSinkEDIDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uploadUserEDIDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.power100ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.powerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveEDIDFile = new System.Windows.Forms.SaveFileDialog();
             this.openEDIDFile = new System.Windows.Forms.OpenFileDialog();
             this.Text_HDCP_14_Fail = new System.Windows.Forms.Label();
@@ -178,7 +178,7 @@ namespace USB_DEMO
             this.PL_AUDIO.SuspendLayout();
             this.PL_HDCP.SuspendLayout();
             this.PL_Sink.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PB_FirmwareUpdate)).BeginInit();
             this.ToolMenu.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -1569,17 +1569,17 @@ namespace USB_DEMO
             this.BN_Next.UseVisualStyleBackColor = true;
             this.BN_Next.Click += new System.EventHandler(this.BN_Next_Click);
             // 
-            // pictureBox1
+            // PB_FirmwareUpdate
             // 
-            this.pictureBox1.Image = global::USB_DEMO.Properties.Resources.Update;
-            this.pictureBox1.Location = new System.Drawing.Point(333, 404);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(68, 66);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 30;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Visible = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.PB_FirmwareUpdate.Image = global::USB_DEMO.Properties.Resources.Update;
+            this.PB_FirmwareUpdate.Location = new System.Drawing.Point(333, 404);
+            this.PB_FirmwareUpdate.Name = "PB_FirmwareUpdate";
+            this.PB_FirmwareUpdate.Size = new System.Drawing.Size(68, 66);
+            this.PB_FirmwareUpdate.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.PB_FirmwareUpdate.TabIndex = 30;
+            this.PB_FirmwareUpdate.TabStop = false;
+            this.PB_FirmwareUpdate.Visible = false;
+            this.PB_FirmwareUpdate.Click += new System.EventHandler(this.PB_FirmwareUpdate_Click);
             // 
             // BN_Connect
             // 
@@ -1611,36 +1611,36 @@ namespace USB_DEMO
             // ToolMenu
             // 
             this.ToolMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem,
+            this.systemToolStripMenuItem,
             this.eDIDToolStripMenuItem,
-            this.power100ToolStripMenuItem});
+            this.powerToolStripMenuItem});
             this.ToolMenu.Location = new System.Drawing.Point(0, 0);
             this.ToolMenu.Name = "ToolMenu";
             this.ToolMenu.Size = new System.Drawing.Size(418, 24);
             this.ToolMenu.TabIndex = 33;
             this.ToolMenu.Text = "menuStrip1";
             // 
-            // fileToolStripMenuItem
+            // systemToolStripMenuItem
             // 
-            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.connectToolStripMenuItem,
-            this.versionNAToolStripMenuItem});
-            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
-            this.fileToolStripMenuItem.Size = new System.Drawing.Size(60, 20);
-            this.fileToolStripMenuItem.Text = "System";
+            this.systemToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.firmwareUpgradeToolStripMenuItem,
+            this.versionToolStripMenuItem});
+            this.systemToolStripMenuItem.Name = "systemToolStripMenuItem";
+            this.systemToolStripMenuItem.Size = new System.Drawing.Size(60, 20);
+            this.systemToolStripMenuItem.Text = "System";
             // 
-            // connectToolStripMenuItem
+            // firmwareUpgradeToolStripMenuItem
             // 
-            this.connectToolStripMenuItem.Name = "connectToolStripMenuItem";
-            this.connectToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
-            this.connectToolStripMenuItem.Text = "Firmware Upgrade";
-            this.connectToolStripMenuItem.Click += new System.EventHandler(this.connectToolStripMenuItem_Click);
+            this.firmwareUpgradeToolStripMenuItem.Name = "firmwareUpgradeToolStripMenuItem";
+            this.firmwareUpgradeToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.firmwareUpgradeToolStripMenuItem.Text = "Firmware Upgrade";
+            this.firmwareUpgradeToolStripMenuItem.Click += new System.EventHandler(this.firmwareUpgradeToolStripMenuItem_Click);
             // 
-            // versionNAToolStripMenuItem
+            // versionToolStripMenuItem
             // 
-            this.versionNAToolStripMenuItem.Name = "versionNAToolStripMenuItem";
-            this.versionNAToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
-            this.versionNAToolStripMenuItem.Text = "Version:N/A";
+            this.versionToolStripMenuItem.Name = "versionToolStripMenuItem";
+            this.versionToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.versionToolStripMenuItem.Text = "Version:N/A";
             // 
             // eDIDToolStripMenuItem
             // 
@@ -1665,12 +1665,12 @@ namespace USB_DEMO
             this.uploadUserEDIDToolStripMenuItem.Text = "Upload User EDID";
             this.uploadUserEDIDToolStripMenuItem.Click += new System.EventHandler(this.uploadUserEDIDToolStripMenuItem_Click);
             // 
-            // power100ToolStripMenuItem
+            // powerToolStripMenuItem
             // 
-            this.power100ToolStripMenuItem.Enabled = false;
-            this.power100ToolStripMenuItem.Name = "power100ToolStripMenuItem";
-            this.power100ToolStripMenuItem.Size = new System.Drawing.Size(90, 20);
-            this.power100ToolStripMenuItem.Text = "Power:100%";
+            this.powerToolStripMenuItem.Enabled = false;
+            this.powerToolStripMenuItem.Name = "powerToolStripMenuItem";
+            this.powerToolStripMenuItem.Size = new System.Drawing.Size(90, 20);
+            this.powerToolStripMenuItem.Text = "Power:100%";
             // 
             // openEDIDFile
             // 
@@ -1734,7 +1734,7 @@ namespace USB_DEMO
             this.Controls.Add(this.ToolMenu);
             this.Controls.Add(this.Text_Battery);
             this.Controls.Add(this.BN_Connect);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.PB_FirmwareUpdate);
             this.Controls.Add(this.BN_Next);
             this.Controls.Add(this.BN_OK);
             this.Controls.Add(this.BN_Back);
@@ -1780,7 +1780,7 @@ namespace USB_DEMO
             this.PL_HDCP.PerformLayout();
             this.PL_Sink.ResumeLayout(false);
             this.PL_Sink.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PB_FirmwareUpdate)).EndInit();
             this.ToolMenu.ResumeLayout(false);
             this.ToolMenu.PerformLayout();
             this.ResumeLayout(false);
@@ -1922,7 +1922,7 @@ namespace USB_DEMO
         private System.Windows.Forms.Panel PL_SourceMenu;
         private System.Windows.Forms.Panel PL_ColorSpace;
         private System.Windows.Forms.Panel PL_Sink;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox PB_FirmwareUpdate;
         private System.Windows.Forms.Label Text_Menu_Sel;
         private System.Windows.Forms.Label Text_Menu_EDID;
         private System.Windows.Forms.Label Text_Menu_Audio;
@@ -1949,12 +1949,12 @@ namespace USB_DEMO
         /// </summary>
         private System.Windows.Forms.Timer Timer_ClearMsg;
         private System.Windows.Forms.MenuStrip ToolMenu;
-        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem power100ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem systemToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem powerToolStripMenuItem;
         private System.Windows.Forms.SaveFileDialog saveEDIDFile;
-        private System.Windows.Forms.ToolStripMenuItem connectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem firmwareUpgradeToolStripMenuItem;
         private System.Windows.Forms.OpenFileDialog openEDIDFile;
-        private System.Windows.Forms.ToolStripMenuItem versionNAToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem versionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem eDIDToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem downSinkEDIDToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uploadUserEDIDToolStripMenuItem;

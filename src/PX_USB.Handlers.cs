@@ -28,9 +28,9 @@ namespace USB_DEMO
 
         private void MainControlThread()
         {
-            AudioExtrator m_p = new AudioExtrator(this);
-            m_p.ShowDialog();
-            m_p.Dispose();
+            AudioExtrator audioExtrator = new AudioExtrator(this);
+            audioExtrator.ShowDialog();
+            audioExtrator.Dispose();
         }
 
         private void BN_FirmwareUpdate_Click(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace USB_DEMO
             if (WaitForData(ref RecieveBuf, 200))
             {
                 MS5005BQ.version = string.Format("{0:0}", RecieveBuf[0]) + "." + string.Format("{0:00}", RecieveBuf[1]);
-                versionNAToolStripMenuItem.Text = "Version:" + MS5005BQ.version;
+                versionToolStripMenuItem.Text = "Version:" + MS5005BQ.version;
             }
             BN_Connect.Text = "refresh";
             BN_Back.Enabled = true;
@@ -176,7 +176,7 @@ namespace USB_DEMO
             IsBusy = false;
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void PB_FirmwareUpdate_Click(object sender, EventArgs e)
         {
             string dirPath = System.Environment.CurrentDirectory;            
             System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo();
@@ -193,7 +193,7 @@ namespace USB_DEMO
             lb_message.Text = "";
         }
 
-        private void connectToolStripMenuItem_Click(object sender, EventArgs e)
+        private void firmwareUpgradeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string dirPath = System.Environment.CurrentDirectory;            
             System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo();

@@ -285,11 +285,11 @@ namespace USB_DEMO
                 // Both branches set the same text, so the charge state does not change the label.
                 if(Sink.charge == 1)
                 {
-                    power100ToolStripMenuItem.Text = "Power :" + Sink.battery.ToString() + "%";
+                    powerToolStripMenuItem.Text = "Power :" + Sink.battery.ToString() + "%";
                 }
                 else
                 {
-                    power100ToolStripMenuItem.Text = "Power :" + Sink.battery.ToString() + "%";
+                    powerToolStripMenuItem.Text = "Power :" + Sink.battery.ToString() + "%";
                 }
 
 

@@ -51,7 +51,7 @@ namespace USB_DEMO
             this.label5 = new System.Windows.Forms.Label();
             this.tabEDID = new System.Windows.Forms.TabPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.EDID_Download = new System.Windows.Forms.Button();
             this.ReadEDID_Index = new System.Windows.Forms.ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.EDIDFilePath = new System.Windows.Forms.TextBox();
@@ -482,7 +482,7 @@ namespace USB_DEMO
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.button1);
+            this.groupBox2.Controls.Add(this.EDID_Download);
             this.groupBox2.Controls.Add(this.ReadEDID_Index);
             this.groupBox2.Location = new System.Drawing.Point(19, 319);
             this.groupBox2.Name = "groupBox2";
@@ -491,16 +491,16 @@ namespace USB_DEMO
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Read EDID From Device";
             // 
-            // button1
+            // EDID_Download
             // 
-            this.button1.Location = new System.Drawing.Point(394, 37);
-            this.button1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(79, 30);
-            this.button1.TabIndex = 25;
-            this.button1.Text = "Download";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.EDID_Download.Location = new System.Drawing.Point(394, 37);
+            this.EDID_Download.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.EDID_Download.Name = "EDID_Download";
+            this.EDID_Download.Size = new System.Drawing.Size(79, 30);
+            this.EDID_Download.TabIndex = 25;
+            this.EDID_Download.Text = "Download";
+            this.EDID_Download.UseVisualStyleBackColor = true;
+            this.EDID_Download.Click += new System.EventHandler(this.EDID_Download_Click);
             // 
             // ReadEDID_Index
             // 
@@ -885,7 +885,7 @@ namespace USB_DEMO
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TabPage tabEDID;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button EDID_Download;
         private System.Windows.Forms.ComboBox ReadEDID_Index;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox EDIDFilePath;

@@ -54,8 +54,8 @@ namespace USB_DEMO
             }
             // Byte 0 is the major number and byte 1 the minor, padded to two digits: 1 and 5 give
             // "1.05".
-            string string1 = string.Format("{0:0}", RecieveBuf[0]) + "." + string.Format("{0:00}", RecieveBuf[1]);
-            Text_VR.Text = "version : " + string1;
+            string VR = string.Format("{0:0}", RecieveBuf[0]) + "." + string.Format("{0:00}", RecieveBuf[1]);
+            Text_VR.Text = "version : " + VR;
         }
 
         private string EDIDFileName;
@@ -90,7 +90,7 @@ namespace USB_DEMO
             Matrix.UploadEDID(p, EDIDFileName, 0, RecieveBuf);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void EDID_Download_Click(object sender, EventArgs e)
         {
             byte[] tempBuffer = new byte[256];  
             byte[] buffer = new byte[5];

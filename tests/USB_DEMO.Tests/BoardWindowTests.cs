@@ -108,12 +108,12 @@ namespace USB_DEMO.Tests
                 Ui.Get<ComboBox>(window, "ReadEDID_Index").SelectedIndex = index;
                 string saved = Ui.NewFile();
                 Ui.Files.Enqueue(saved);
-                Ui.Click(window, "button1");
+                Ui.Click(window, "EDID_Download");
                 Assert.Equal(Ui.Board.Edid[index], File.ReadAllBytes(saved));
 
                 // Cancelling the dialog saves nothing, not even to the last file.
                 File.Delete(saved);
-                Ui.Click(window, "button1");
+                Ui.Click(window, "EDID_Download");
                 Assert.False(File.Exists(saved));
             });
         }

@@ -111,7 +111,7 @@ namespace USB_DEMO.Tests
                     dup2((int)output.SafeFileHandle.DangerousGetHandle(), 1);
                     try
                     {
-                        Ui.MenuClick(main, "connectToolStripMenuItem");
+                        Ui.MenuClick(main, "firmwareUpgradeToolStripMenuItem");
                         Ui.Until(delegate
                         {
                             using (var read = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))

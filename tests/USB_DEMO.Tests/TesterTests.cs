@@ -34,8 +34,8 @@ namespace USB_DEMO.Tests
                 PX_USB main = Ui.Connect();
                 Assert.Equal("refresh", Ui.Text(main, "BN_Connect"));
                 Assert.True(Ui.Get<Button>(main, "BN_Back").Enabled && Ui.Get<Button>(main, "BN_OK").Enabled && Ui.Get<Button>(main, "BN_Next").Enabled);
-                Assert.Equal("Version:1.05", Ui.Get<ToolStripMenuItem>(main, "versionNAToolStripMenuItem").Text);
-                Assert.Equal("Power :80%", Ui.Get<ToolStripMenuItem>(main, "power100ToolStripMenuItem").Text);
+                Assert.Equal("Version:1.05", Ui.Get<ToolStripMenuItem>(main, "versionToolStripMenuItem").Text);
+                Assert.Equal("Power :80%", Ui.Get<ToolStripMenuItem>(main, "powerToolStripMenuItem").Text);
                 Assert.Equal("8K4K @ 60Hz", Ui.Text(main, "Text_OUT_RES"));
                 Assert.Equal("RGB", Ui.Text(main, "Text_OUT_CS"));
                 Assert.Equal("8 bits", Ui.Text(main, "Text_CD"));
