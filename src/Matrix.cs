@@ -305,12 +305,11 @@ namespace USB_DEMO
         /// </summary>
         internal static void UploadEDID(PX_USB p, string EDIDFileName, byte input, byte[] RecieveBuf)
         {
-            byte[] buf = new byte[256];
+            byte[] buf;
             byte[] array;
             using (FileStream fs = new FileStream(EDIDFileName, FileMode.Open))
             {
                 BinaryReader br = new BinaryReader(fs);
-                buf = new byte[256];
                 buf = br.ReadBytes(256);
                 fs.Close();
             }
@@ -412,7 +411,7 @@ namespace USB_DEMO
         /// </summary>
         private void Matrix_EDID_Mode_Selection(object sender, EventArgs e)
         {
-            ComboBox s = ((ComboBox)sender);
+            ComboBox s = (ComboBox)sender;
             byte[] cmd = { 0x4d, 0x4e, 0x04, 0x00, 0x00 };
             byte[] recv_buf = new byte[64];
             if (s == Matrix_EDID_IN1)

@@ -16,7 +16,7 @@ namespace USB_DEMO
             {
                 // Both IDs are typed in hex, so "04D8" parses to 0x04D8 (1240); a bad entry throws
                 // and the exception text is shown.
-                usb.ProductId = Int32.Parse(tb_product.Text, System.Globalization.NumberStyles.HexNumber); ;
+                usb.ProductId = Int32.Parse(tb_product.Text, System.Globalization.NumberStyles.HexNumber);
                 usb.VendorId = Int32.Parse(tb_vendor.Text, System.Globalization.NumberStyles.HexNumber);
                 usb.CheckDevicePresent();
             }
@@ -262,7 +262,7 @@ namespace USB_DEMO
             DialogResult saved = saveEDIDFile.ShowDialog();
             if (saved == DialogResult.OK && saveEDIDFile.FileName != "")
             {
-                BinaryWriter bw = new BinaryWriter((Stream)saveEDIDFile.OpenFile());
+                BinaryWriter bw = new BinaryWriter(saveEDIDFile.OpenFile());
                 bw.Write(data);
                 bw.Close();
             }
@@ -299,7 +299,6 @@ namespace USB_DEMO
                 using (FileStream file = new FileStream(fileName, FileMode.Open))
                 {
                     BinaryReader br = new BinaryReader(file);
-                    data = new byte[256];
                     data = br.ReadBytes(256);
                     file.Close();
                 }

@@ -1061,8 +1061,8 @@ namespace USB_DEMO
         {
             // The IDs of the connected matching device are cached. DeviceFound is cleared again in
             // usb_OnSpecifiedDeviceRemoved.
-            USB_VID = (int)usb.VendorId;
-            USB_PID = (int)usb.ProductId;
+            USB_VID = usb.VendorId;
+            USB_PID = usb.ProductId;
             DeviceFound = true;
 
             lb_message.Text = "The device was found";
@@ -1279,8 +1279,7 @@ namespace USB_DEMO
 
                             if ((j > 2) && (j < DataSize + 3))
                             {
-                                string tempStr = "";
-                                tempStr = string.Format("{0:X}", b);
+                                string tempStr = string.Format("{0:X}", b);
                                 tempStr = tempStr.PadLeft(2, '0');
                                 temp += tempStr + " ";
                                 // A line break goes after every 16th byte counted from offset 3.
@@ -1310,13 +1309,11 @@ namespace USB_DEMO
             {
                 int i = 0;
                 string cmdData = tb_send.Text + " ";
-                cmdData.Trim();
                 // Leading, trailing and repeated spaces give no tokens.
                 String[] cmdStr = cmdData.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 // Tokens are written starting at index 2, after the sequence and length bytes.
                 byte[] Data = new byte[cmdStr.Length + 2];
-                i = 0;
                 for (; i < cmdStr.Length; i++)
                 {
                     if (cmdStr[i] != "")
@@ -1393,11 +1390,10 @@ namespace USB_DEMO
             // wait expired) returns false with DataLength set to 0.
             if (RecieceDone == 1)
             {
-                int tempDataLength = RecieveData[2];
-                DataLength = tempDataLength;
+                DataLength = RecieveData[2];
                 // The payload length comes from byte 2 of the reply, so the data array must hold
                 // at least that many bytes.
-                Array.Copy(RecieveData, 3, data, 0, tempDataLength);
+                Array.Copy(RecieveData, 3, data, 0, DataLength);
                 return true;
             }
 

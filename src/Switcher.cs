@@ -36,16 +36,13 @@ namespace USB_DEMO
 
         private void Read_VR_Click(object sender, EventArgs e)
         {
-            byte[] sendData;
             byte[] buffer = new byte[3];
 
             buffer[0] = 0x4d;  //command M
             buffer[1] = 0x4e;  //command N
             buffer[2] = 0x07;  //command (new) - version
 
-            sendData = buffer;
-
-            p.SendData(sendData);
+            p.SendData(buffer);
 
             if (!p.WaitForData(ref RecieveBuf,200))
             {
@@ -112,7 +109,7 @@ namespace USB_DEMO
             for (int i = 0; i < 8; i++)
             {
                 // buffer[4] is the 32-byte chunk number, 0-7.
-                buffer[4] = (byte)(i);
+                buffer[4] = (byte)i;
 
                 if (!p.SendData(buffer))
                 {
@@ -303,7 +300,6 @@ namespace USB_DEMO
         private void Get_Splitter_Status()
         {
             byte[] buffer;
-            byte[] sendData;
 
             byte[] RdBuffer = new byte[64];
 
@@ -312,9 +308,7 @@ namespace USB_DEMO
             buffer[1] = 0x4c;  //command L
 
 
-            sendData = buffer;
-
-            if (!p.SendData(sendData))
+            if (!p.SendData(buffer))
             {
                 return;
             }
