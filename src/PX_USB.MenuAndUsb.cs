@@ -245,27 +245,27 @@ namespace USB_DEMO
         {
                 // The menu rows are 35 px apart starting at y = 9. Any index from 6 upward lands
                 // on the last row, at y = 219.
-                if (MS5005BQ.sourceMenuIndex == 0)
+                if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.RESOLUTION)
                 {
                     Text_Menu_Sel.Location = new Point(6, 9);
                 }
-                else if (MS5005BQ.sourceMenuIndex == 1)
+                else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.COLOR_SPACE)
                 {
                     Text_Menu_Sel.Location = new Point(6, 44);
                 }
-                else if (MS5005BQ.sourceMenuIndex == 2)
+                else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.COLOR_DEPTH)
                 {
                     Text_Menu_Sel.Location = new Point(6, 79);
                 }
-                else if (MS5005BQ.sourceMenuIndex == 3)
+                else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.HDCP)
                 {
                     Text_Menu_Sel.Location = new Point(6, 114);
                 }
-                else if (MS5005BQ.sourceMenuIndex == 4)
+                else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.PATTERN)
                 {
                     Text_Menu_Sel.Location = new Point(6, 149);
                 }
-                else if (MS5005BQ.sourceMenuIndex == 5)
+                else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.AUDIO)
                 {
                     Text_Menu_Sel.Location = new Point(6, 184);
                 }
@@ -364,49 +364,49 @@ namespace USB_DEMO
 
                 // Menus 3 and 4 share the PL_RES panel. Menu 4 is the gamut overlay shown on top
                 // of the resolution list.
-                if (MS5005BQ.menu == 0)
+                if (MS5005BQ.menu == (byte)MENU_INDEX.MAIN)
                 {
                     PL_First.BringToFront();
                 }
-                else if (MS5005BQ.menu == 1)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PAGE)
                 {
                     PL_SourceMenu.BringToFront();
                 }
-                else if (MS5005BQ.menu == 2)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SINK_PAGE)
                 {
                     PL_Sink.BringToFront();
                 }
-                else if (MS5005BQ.menu == 3)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_RES)
                 {
                     PL_RES.BringToFront();
                     PL_Source_GL.Visible = false;
                 }
-                else if (MS5005BQ.menu == 4)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_GL)
                 {
                     PL_RES.BringToFront();
                     PL_Source_GL.Visible = true;
                 }
-                else if (MS5005BQ.menu == 5)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CS)
                 {
                     PL_ColorSpace.BringToFront();
                 }
-                else if (MS5005BQ.menu == 6)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CD)
                 {
                     PL_ColorDepth.BringToFront();
                 }
-                else if (MS5005BQ.menu == 7)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_HDCP)
                 {
                     PL_HDCP.BringToFront();
                 }
-                else if (MS5005BQ.menu == 8)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PATTERN)
                 {
                     PL_Pattern.BringToFront();
                 }
-                else if (MS5005BQ.menu == 9)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_AUDIO)
                 {
                     PL_AUDIO.BringToFront();
                 }
-                else if (MS5005BQ.menu == 10)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_EDID)
                 {
                     PL_EDID.BringToFront();
                 }
@@ -420,7 +420,7 @@ namespace USB_DEMO
         /// </summary>
         public void CheckSelectButton()
         {
-            if (MS5005BQ.menu == 0)
+            if (MS5005BQ.menu == (byte)MENU_INDEX.MAIN)
             {
                 if (MS5005BQ.source_Sink == 0)
                 {
@@ -435,16 +435,16 @@ namespace USB_DEMO
 
 
             }
-            else if (MS5005BQ.menu == 1)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PAGE)
             {
                 MS5005BQ.sourceMenuIndex++;
-                if (MS5005BQ.sourceMenuIndex == 7)
+                if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.SOURCE_PAGE_NUM)
                 {
-                    MS5005BQ.sourceMenuIndex = 0;
+                    MS5005BQ.sourceMenuIndex = (byte)SOURCE_INDEX.RESOLUTION;
                 }
                 update_SourcePage_GUI();
             }
-            else if (MS5005BQ.menu == 2)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SINK_PAGE)
             {
                 if (Sink.bypassMode_select == 0)
                 {
@@ -457,7 +457,7 @@ namespace USB_DEMO
                 UpdateSink_BYP_Status();
             }
 
-            else if (MS5005BQ.menu == 3)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_RES)
             {
                 MS5005BQ.outputResolution_select++;
                 if (MS5005BQ.outputResolution_select > 19)
@@ -466,7 +466,7 @@ namespace USB_DEMO
                 }
                 Update_Source_OutputResolution();
             }
-            else if (MS5005BQ.menu == 4)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_GL)
             {
                 int tempSelect = MS5005BQ.outputGL_select;
 
@@ -491,7 +491,7 @@ namespace USB_DEMO
                 Update_OutputGL_EnableStatus();
 
             }
-            else if (MS5005BQ.menu == 5)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CS)
             {
                 int tempSelect = MS5005BQ.colorSpace_select;
                 // The search steps forward to the next enabled color space, wrapping from 3 to 0.
@@ -514,7 +514,7 @@ namespace USB_DEMO
                 Update_OutputCSC_EnableStatus();
 
             }
-            else if (MS5005BQ.menu == 6)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CD)
             {
                 int tempSelect = MS5005BQ.colorDepth_select;
                 // The search steps forward to the next enabled color depth, wrapping from 2 to 0,
@@ -537,7 +537,7 @@ namespace USB_DEMO
                 Update_OutputCD_EnableStatus();
 
             }
-            else if (MS5005BQ.menu == 7)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_HDCP)
             {
                 int tempSelect = MS5005BQ.hdcp_select;
                 // The search steps forward to the next enabled HDCP mode, wrapping from 2 to 0,
@@ -559,7 +559,7 @@ namespace USB_DEMO
 
                 Update_OutputHDCP_EnableStatus();
             }
-            else if (MS5005BQ.menu == 8)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PATTERN)
             {
                 MS5005BQ.patternMode_select++;
                 if (MS5005BQ.patternMode_select > 3)
@@ -568,7 +568,7 @@ namespace USB_DEMO
                 }
                 Update_OutputPattern();
             }
-            else if (MS5005BQ.menu == 9)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_AUDIO)
             {
                 MS5005BQ.audio_select++;
                 if (MS5005BQ.audio_select > 5)
@@ -577,7 +577,7 @@ namespace USB_DEMO
                 }
                 Update_OutputAudio();
             }
-            else if (MS5005BQ.menu == 10)
+            else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_EDID)
             {
                 MS5005BQ.edid_select++;
                 if (MS5005BQ.edid_select > 2)
@@ -586,7 +586,7 @@ namespace USB_DEMO
                 }
                 Update_OutputEDID();
             }
-            else if ((MS5005BQ.menu == 11) || (MS5005BQ.menu == 12) || (MS5005BQ.menu == 13))
+            else if ((MS5005BQ.menu == (byte)MENU_INDEX.EDID_SOURCE_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_SINK_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_OPTION))
             {
                 // EDID sub-pages 11, 12 and 13 all share the same three-way RX EDID selector.
                 MS5005BQ.edid_rx_select++;
@@ -607,39 +607,39 @@ namespace USB_DEMO
         /// </summary>
         public void CheckBackButton()
         {
-                if (MS5005BQ.menu == 1)
+                if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PAGE)
                 {
-                    MS5005BQ.menu = 0;
+                    MS5005BQ.menu = (byte)MENU_INDEX.MAIN;
                     Update_MainPage_Info();
                     PL_First.BringToFront();
                 }
-                else if (MS5005BQ.menu == 2)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SINK_PAGE)
                 {
-                    MS5005BQ.menu = 0;
+                    MS5005BQ.menu = (byte)MENU_INDEX.MAIN;
                     Update_MainPage_Info();
                     PL_First.BringToFront();
                 }
-                else if (MS5005BQ.menu == 4)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_GL)
                 {
                     // On leaving the gamut overlay, the current gamut is stored in outputFMT under
                     // the active resolution index, so it can be restored the next time that
                     // resolution is chosen. outputResolution must stay below the length of
                     // outputFMT.
                     MS5005BQ.outputFMT[MS5005BQ.outputResolution] = (byte)MS5005BQ.outputGL;
-                    MS5005BQ.menu = 3;
+                    MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_RES;
                     PL_Source_GL.Visible = false;
                 }
-                else if ((MS5005BQ.menu == 3) || (MS5005BQ.menu == 5) || (MS5005BQ.menu == 6) || (MS5005BQ.menu == 7) || (MS5005BQ.menu == 8) || (MS5005BQ.menu == 9) || (MS5005BQ.menu == 10))
+                else if ((MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_RES) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CS) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CD) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_HDCP) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PATTERN) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_AUDIO) || (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_EDID))
                 {
-                    MS5005BQ.menu = 1;
+                    MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_PAGE;
                     PL_SourceMenu.BringToFront();
                 }
-                else if ((MS5005BQ.menu == 11) || (MS5005BQ.menu == 12) || (MS5005BQ.menu == 13))
+                else if ((MS5005BQ.menu == (byte)MENU_INDEX.EDID_SOURCE_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_SINK_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_OPTION))
                 {
                     // Update_EDID_Main_GUI also resets edid to 0, so updateMainPage stops
                     // reopening the sub-page.
                     Update_EDID_Main_GUI();
-                    MS5005BQ.menu = 10;
+                    MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_EDID;
                 }
         }
 
@@ -651,17 +651,17 @@ namespace USB_DEMO
         public void CheckEnterButton()
         {
             
-                if (MS5005BQ.menu == 0)
+                if (MS5005BQ.menu == (byte)MENU_INDEX.MAIN)
                 {
                     if (MS5005BQ.source_Sink == 0)
                     {
-                        MS5005BQ.menu = 1;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_PAGE;
                         update_SourcePage_GUI();
                         PL_SourceMenu.BringToFront();
                     }
                     else
                     {
-                        MS5005BQ.menu = 2;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SINK_PAGE;
                         // The sink bypass cursor starts at the applied mode, so pressing Select
                         // then Enter toggles it.
                         Sink.bypassMode_select = Sink.bypassMode;
@@ -674,75 +674,75 @@ namespace USB_DEMO
                     }
                 }
 
-                else if (MS5005BQ.menu == 2)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SINK_PAGE)
                 {
                     Sink.bypassMode = Sink.bypassMode_select;
                     UpdateSink_BYP_Status();
                 }
 
 
-                else if (MS5005BQ.menu == 1)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PAGE)
                 {
-                    if (MS5005BQ.sourceMenuIndex == 0)
+                    if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.RESOLUTION)
                     {
-                        MS5005BQ.menu = 3;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_RES;
                         MS5005BQ.outputResolution_select = MS5005BQ.outputResolution;
                         Update_Source_OutputResolution();
                         PL_RES.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 1)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.COLOR_SPACE)
                     {
 
-                        MS5005BQ.menu = 5;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_CS;
                         MS5005BQ.colorSpace_select = MS5005BQ.colorSpace;
                         Update_Source_OutputCS();
                         Update_OutputCSC_EnableStatus();
 
                         PL_ColorSpace.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 2)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.COLOR_DEPTH)
                     {
-                        MS5005BQ.menu = 6;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_CD;
                         MS5005BQ.colorDepth_select = MS5005BQ.colorDepth;
                         Update_Source_OutputCD();
                         Update_OutputCD_EnableStatus();
 
                         PL_ColorDepth.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 3)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.HDCP)
                     {
-                        MS5005BQ.menu = 7;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_HDCP;
                         MS5005BQ.hdcp_select = MS5005BQ.hdcp;
                         Update_Source_OutputHDCP();
                         Update_OutputHDCP_EnableStatus();
 
                         PL_HDCP.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 4)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.PATTERN)
                     {
-                        MS5005BQ.menu = 8;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_PATTERN;
                         MS5005BQ.patternMode_select = MS5005BQ.patternMode;
                         Update_OutputPattern();
                         PL_Pattern.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 5)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.AUDIO)
                     {
-                        MS5005BQ.menu = 9;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_AUDIO;
                         MS5005BQ.audio_select = MS5005BQ.audio;
                         Update_OutputAudio();
                         PL_AUDIO.BringToFront();
                     }
-                    else if (MS5005BQ.sourceMenuIndex == 6)
+                    else if (MS5005BQ.sourceMenuIndex == (byte)SOURCE_INDEX.EDID)
                     {
-                        MS5005BQ.menu = 10;
+                        MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_EDID;
                         MS5005BQ.edid_select = MS5005BQ.edid_last;
                         Update_OutputEDID();
                         PL_EDID.BringToFront();
                     }
                 }
-                else if (MS5005BQ.menu == 3)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_RES)
                 {
-                    MS5005BQ.menu = 4;
+                    MS5005BQ.menu = (byte)MENU_INDEX.SOURCE_GL;
                     // When the gamut overlay opens, it offers the current gamut if the resolution
                     // is unchanged, and otherwise the gamut last stored in outputFMT for the
                     // chosen resolution.
@@ -768,7 +768,7 @@ namespace USB_DEMO
                     Update_OutputGL_EnableStatus();
                     PL_Source_GL.Visible = true;
                 }
-                else if (MS5005BQ.menu == 4)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_GL)
                 {
                     // Resolution and gamut are applied together only at this step. Pressing Back
                     // from the overlay applies neither.
@@ -779,17 +779,17 @@ namespace USB_DEMO
                     Update_Source_OutputResolution();
                     Update_OutputGL_EnableStatus();
                 }
-                else if (MS5005BQ.menu == 5)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CS)
                 {
                     MS5005BQ.colorSpace = MS5005BQ.colorSpace_select;
                     Update_OutputCSC_EnableStatus();
                 }
-                else if (MS5005BQ.menu == 6)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_CD)
                 {
                     MS5005BQ.colorDepth = MS5005BQ.colorDepth_select;
                     Update_OutputCD_EnableStatus();
                 }
-                else if (MS5005BQ.menu == 7)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_HDCP)
                 {
                     MS5005BQ.hdcp = MS5005BQ.hdcp_select;
                     Update_OutputHDCP_EnableStatus();
@@ -797,17 +797,17 @@ namespace USB_DEMO
                     RefreshTimer.Enabled = true;
 
                 }
-                else if (MS5005BQ.menu == 8)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_PATTERN)
                 {
                     MS5005BQ.patternMode = MS5005BQ.patternMode_select;
                     Update_OutputPattern();
                 }
-                else if (MS5005BQ.menu == 9)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_AUDIO)
                 {
                     MS5005BQ.audio = MS5005BQ.audio_select;
                     Update_OutputAudio();
                 }
-                else if (MS5005BQ.menu == 10)
+                else if (MS5005BQ.menu == (byte)MENU_INDEX.SOURCE_EDID)
                 {
                     MS5005BQ.edid_last = MS5005BQ.edid_select;
                     // Entering the RX EDID selector (choice 2) starts the cursor at the applied RX
@@ -821,7 +821,7 @@ namespace USB_DEMO
 
                 }
 
-                else if ((MS5005BQ.menu == 11) || (MS5005BQ.menu == 12) || (MS5005BQ.menu == 13))
+                else if ((MS5005BQ.menu == (byte)MENU_INDEX.EDID_SOURCE_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_SINK_DATA) || (MS5005BQ.menu == (byte)MENU_INDEX.EDID_OPTION))
                 {
                     MS5005BQ.edid_rx = MS5005BQ.edid_rx_select;
                     Update_RX_EDID_GUI();
@@ -897,7 +897,7 @@ namespace USB_DEMO
                 Text_EDID3.Visible = false;
                 Text_edidBlock.Text = "EDID Block";
                 Text_edidBlock.Visible = true;
-                MS5005BQ.menu = 11;
+                MS5005BQ.menu = (byte)MENU_INDEX.EDID_SOURCE_DATA;
                 MS5005BQ.edid = 1;
             }
             else if (MS5005BQ.edid_select == 1)
@@ -908,7 +908,7 @@ namespace USB_DEMO
                 Text_EDID3.Visible = false;
                 Text_edidBlock.Text = "Sink EDID Block";
                 Text_edidBlock.Visible = true;
-                MS5005BQ.menu = 12;
+                MS5005BQ.menu = (byte)MENU_INDEX.EDID_SINK_DATA;
                 MS5005BQ.edid = 1;
             }
             else if (MS5005BQ.edid_select == 2)
@@ -926,7 +926,7 @@ namespace USB_DEMO
                 MS5005BQ.edid_rx = MS5005BQ.edid_rx_select;
                 PL_RX_EDID.Visible = true;
                 MS5005BQ.edid = 1;
-                MS5005BQ.menu = 13;
+                MS5005BQ.menu = (byte)MENU_INDEX.EDID_OPTION;
 
             }
 
