@@ -142,8 +142,8 @@ namespace USB_DEMO
             this.label9 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             this.BN_Back = new System.Windows.Forms.Button();
-            this.BN_OK = new System.Windows.Forms.Button();
-            this.BN_Next = new System.Windows.Forms.Button();
+            this.BN_Select = new System.Windows.Forms.Button();
+            this.BN_Enter = new System.Windows.Forms.Button();
             this.PB_FirmwareUpdate = new System.Windows.Forms.PictureBox();
             this.BN_Connect = new System.Windows.Forms.Button();
             this.Text_Battery = new System.Windows.Forms.Label();
@@ -1547,27 +1547,27 @@ namespace USB_DEMO
             this.BN_Back.UseVisualStyleBackColor = true;
             this.BN_Back.Click += new System.EventHandler(this.BN_Back_Click);
             // 
-            // BN_OK
+            // BN_Select
             // 
-            this.BN_OK.Enabled = false;
-            this.BN_OK.Location = new System.Drawing.Point(160, 346);
-            this.BN_OK.Name = "BN_OK";
-            this.BN_OK.Size = new System.Drawing.Size(84, 31);
-            this.BN_OK.TabIndex = 28;
-            this.BN_OK.Text = "Select";
-            this.BN_OK.UseVisualStyleBackColor = true;
-            this.BN_OK.Click += new System.EventHandler(this.BN_OK_Click);
+            this.BN_Select.Enabled = false;
+            this.BN_Select.Location = new System.Drawing.Point(160, 346);
+            this.BN_Select.Name = "BN_Select";
+            this.BN_Select.Size = new System.Drawing.Size(84, 31);
+            this.BN_Select.TabIndex = 28;
+            this.BN_Select.Text = "Select";
+            this.BN_Select.UseVisualStyleBackColor = true;
+            this.BN_Select.Click += new System.EventHandler(this.BN_Select_Click);
             // 
-            // BN_Next
+            // BN_Enter
             // 
-            this.BN_Next.Enabled = false;
-            this.BN_Next.Location = new System.Drawing.Point(262, 346);
-            this.BN_Next.Name = "BN_Next";
-            this.BN_Next.Size = new System.Drawing.Size(84, 31);
-            this.BN_Next.TabIndex = 29;
-            this.BN_Next.Text = "Enter";
-            this.BN_Next.UseVisualStyleBackColor = true;
-            this.BN_Next.Click += new System.EventHandler(this.BN_Next_Click);
+            this.BN_Enter.Enabled = false;
+            this.BN_Enter.Location = new System.Drawing.Point(262, 346);
+            this.BN_Enter.Name = "BN_Enter";
+            this.BN_Enter.Size = new System.Drawing.Size(84, 31);
+            this.BN_Enter.TabIndex = 29;
+            this.BN_Enter.Text = "Enter";
+            this.BN_Enter.UseVisualStyleBackColor = true;
+            this.BN_Enter.Click += new System.EventHandler(this.BN_Enter_Click);
             // 
             // PB_FirmwareUpdate
             // 
@@ -1735,8 +1735,8 @@ namespace USB_DEMO
             this.Controls.Add(this.Text_Battery);
             this.Controls.Add(this.BN_Connect);
             this.Controls.Add(this.PB_FirmwareUpdate);
-            this.Controls.Add(this.BN_Next);
-            this.Controls.Add(this.BN_OK);
+            this.Controls.Add(this.BN_Enter);
+            this.Controls.Add(this.BN_Select);
             this.Controls.Add(this.BN_Back);
             this.Controls.Add(this.GB_Main);
             this.Controls.Add(this.BN_FirmwareUpdate);
@@ -1889,8 +1889,8 @@ namespace USB_DEMO
         /// their field names do not match their captions.
         /// </summary>
         private System.Windows.Forms.Button BN_Back;
-        private System.Windows.Forms.Button BN_OK;
-        private System.Windows.Forms.Button BN_Next;
+        private System.Windows.Forms.Button BN_Select;
+        private System.Windows.Forms.Button BN_Enter;
         private System.Windows.Forms.Label Text_EDID_Sel;
         private System.Windows.Forms.Label Text_EDID3;
         private System.Windows.Forms.Label Text_EDID2;

@@ -116,8 +116,8 @@ namespace USB_DEMO
             }
             BN_Connect.Text = "refresh";
             BN_Back.Enabled = true;
-            BN_OK.Enabled = true;
-            BN_Next.Enabled = true;
+            BN_Select.Enabled = true;
+            BN_Enter.Enabled = true;
             updateMainPage();
         }
 
@@ -132,7 +132,7 @@ namespace USB_DEMO
             return WaitForData(ref RecieveBuf, 200) && RecieveBuf[0] == 0xAA;
         }
 
-        private void BN_OK_Click(object sender, EventArgs e)
+        private void BN_Select_Click(object sender, EventArgs e)
         {
             // A click is ignored while a command is still marked busy; the flag is cleared below
             // whether or not the device acknowledged.
@@ -148,7 +148,7 @@ namespace USB_DEMO
             IsBusy = false;
         }
 
-        private void BN_Next_Click(object sender, EventArgs e)
+        private void BN_Enter_Click(object sender, EventArgs e)
         {
             if (IsBusy) return;
             if (OSD_Command(3))

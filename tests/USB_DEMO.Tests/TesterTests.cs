@@ -33,7 +33,7 @@ namespace USB_DEMO.Tests
             {
                 PX_USB main = Ui.Connect();
                 Assert.Equal("refresh", Ui.Text(main, "BN_Connect"));
-                Assert.True(Ui.Get<Button>(main, "BN_Back").Enabled && Ui.Get<Button>(main, "BN_OK").Enabled && Ui.Get<Button>(main, "BN_Next").Enabled);
+                Assert.True(Ui.Get<Button>(main, "BN_Back").Enabled && Ui.Get<Button>(main, "BN_Select").Enabled && Ui.Get<Button>(main, "BN_Enter").Enabled);
                 Assert.Equal("Version:1.05", Ui.Get<ToolStripMenuItem>(main, "versionToolStripMenuItem").Text);
                 Assert.Equal("Power :80%", Ui.Get<ToolStripMenuItem>(main, "powerToolStripMenuItem").Text);
                 Assert.Equal("8K4K @ 60Hz", Ui.Text(main, "Text_OUT_RES"));
@@ -56,7 +56,7 @@ namespace USB_DEMO.Tests
                 PX_USB main = Ui.Connect();
                 Assert.Equal("Sorry but your device is not present. Plug it in!! ", Assert.Single(Ui.Messages));
                 Assert.Equal("Connect", Ui.Text(main, "BN_Connect"));
-                Assert.False(Ui.Get<Button>(main, "BN_OK").Enabled);
+                Assert.False(Ui.Get<Button>(main, "BN_Select").Enabled);
             });
         }
 
@@ -67,7 +67,7 @@ namespace USB_DEMO.Tests
             {
                 PX_USB main = Ui.Connect();
                 Ui.Board.Dispose();
-                Ui.Click(main, "BN_OK");
+                Ui.Click(main, "BN_Select");
                 Assert.Equal("No Ack", Ui.Text(main, "lb_message"));
                 Assert.Equal(0, Ui.Info(main).source_Sink);
                 Assert.False(Ui.Get<bool>(main, "IsBusy"));
@@ -80,16 +80,16 @@ namespace USB_DEMO.Tests
             Ui.Run("tester", delegate
             {
                 PX_USB main = Ui.Connect();
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(2, Ui.Info(main).menu);
                 Assert.Equal(226, Ui.Get<Panel>(main, "BYP_Sel_L").Top);
                 Assert.Equal(Color.Khaki, Colour(main, "Sink_BPS_OFF"));
 
-                Ui.Click(main, "BN_OK");
+                Ui.Click(main, "BN_Select");
                 Assert.Equal(198, Ui.Get<Panel>(main, "BYP_Sel_R").Top);
                 Assert.Equal(Color.Khaki, Colour(main, "Sink_BPS_OFF"));
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Sink_BPS_ON"));
                 Assert.Equal(SystemColors.ButtonFace, Colour(main, "Sink_BPS_OFF"));
 
@@ -104,72 +104,72 @@ namespace USB_DEMO.Tests
             Ui.Run("tester", delegate
             {
                 PX_USB main = Ui.Connect();
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(1, Ui.Info(main).menu);
 
                 // Resolution 6 (4K2K @ 60Hz), then its link-rate overlay: Select steps back from
                 // TMDS to 12G 4L.
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 for (int i = 0; i < 6; i++)
                 {
-                    Ui.Click(main, "BN_OK");
+                    Ui.Click(main, "BN_Select");
                 }
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(4, Ui.Info(main).menu);
                 Assert.Equal("1011111", Flags(Ui.Info(main).outputGL_enable));
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_GL1"));
                 Ui.Click(main, "BN_Back");
                 Assert.Equal(6, Ui.Info(main).outputFMT[6]);
                 Ui.Click(main, "BN_Back");
 
                 // Colour space: YCC444.
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(5, Ui.Info(main).menu);
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_CS_YCC444"));
                 Ui.Click(main, "BN_Back");
 
                 // Colour depth: 10 bits.
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_CD_10"));
                 Ui.Click(main, "BN_Back");
 
                 // Pattern and audio: the second entry of each.
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(8, Ui.Info(main).menu);
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_PT_CSB1"));
                 Ui.Click(main, "BN_Back");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_AUDIO_6"));
                 Ui.Click(main, "BN_Back");
 
                 // EDID: the sink data page, then the RX EDID choice.
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(10, Ui.Info(main).menu);
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(12, Ui.Info(main).menu);
                 Assert.Equal("Sink EDID Block", Ui.Text(main, "Text_edidBlock"));
                 Ui.Click(main, "BN_Back");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(13, Ui.Info(main).menu);
                 Assert.Equal(Color.Khaki, Colour(main, "Text_Sink_EDID"));
                 Ui.Click(main, "BN_Back");
@@ -191,16 +191,16 @@ namespace USB_DEMO.Tests
             Ui.Run("tester", delegate
             {
                 PX_USB main = Ui.Connect();
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 for (int i = 0; i < 3; i++)
                 {
-                    Ui.Click(main, "BN_OK");
+                    Ui.Click(main, "BN_Select");
                 }
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(7, Ui.Info(main).menu);
                 // At link rate 0, 1.4 is offered: Select reaches it, Enter applies it.
-                Ui.Click(main, "BN_OK");
-                Ui.Click(main, "BN_Next");
+                Ui.Click(main, "BN_Select");
+                Ui.Click(main, "BN_Enter");
                 Assert.Equal(Color.Khaki, Colour(main, "Text_HDCP_14"));
                 Assert.Equal(Color.Khaki, Colour(main, "Text_HDCP_14_OK"));
 
